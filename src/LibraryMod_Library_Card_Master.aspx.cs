@@ -1,0 +1,1146 @@
+#region using
+using System;
+using System.Data;
+using System.Linq;
+using System.Web;
+using System.Web.Security;
+using System.Web.UI;
+using System.Web.UI.HtmlControls;
+using System.Web.UI.WebControls;
+using System.Web.UI.WebControls.WebParts;
+using System.IO;
+using System.Data.SqlClient;
+using iTextSharp.text;
+using iTextSharp.text.pdf;
+using System.Security.Policy;
+using System.Collections;
+#endregion
+/// <summary>
+/// Libraryy Mod LibraryMod_Library_Card_Master.
+/// </summary>
+public partial class LibraryMod_Library_Card_Master : System.Web.UI.Page
+{
+
+    #region Field Declaration
+    /// <summary>
+    /// Integer declaration for next used.
+    /// </summary>
+    private int nextUsed = 0;
+    /// <summary>
+    /// Integer declaration for available.
+    /// </summary>
+    private int available = 0;
+    /// <summary>
+    /// DataView create for cardsView.
+    /// </summary>
+    private DataView cardsView = new DataView();
+    /// <summary>
+    /// Integer declaration for cardnoNext.
+    /// </summary>
+    private int cardnoNext;
+    /// <summary>
+    /// DataView create for dbview.
+    /// </summary>
+    private DataView dbview = new DataView();
+    /// <summary>
+    /// Integer declaration for availCards.
+    /// </summary>
+    private int availCards;
+    /// <summary>
+    /// Integer declaration for inUserCards.
+    /// </summary>
+    private int inUserCards = 0;
+    /// <summary>
+    /// Integer declaration for matchedCards.
+    /// </summary>
+    private int matchedCards = 0;
+    /// <summary>
+    /// Integer declaration for last Card No.
+    /// </summary>
+    private int lastCardNo = 0;
+    /// <summary>
+    /// Integer declaration for neededCards.
+    /// </summary>
+    private int neededCards = 0;
+    #endregion
+
+    #region Page Load
+    /// <summary>
+    /// page load is used for the intial source.
+    /// </summary>
+    /// <param name="sender">sender is an object</param>
+    /// <param name="e">e is an eventargs</param>
+    protected void Page_Load(object sender, EventArgs e)
+    {
+        // Controls are hidden only on the first request; on postbacks their visibility comes back
+        // from view state, so changes made by the click handlers persist.
+        if (!IsPostBack)
+        {
+            this.btnAddCardCatogery.Visible = false;
+            this.btnDeleteCardCatogery.Visible = false;
+            this.lblFrom.Enabled = false;
+            this.lblTo.Enabled = false;
+            this.tranLibno.Visible = false;
+            this.tolibno.Visible = false;
+            this.btn_generate.Visible = false;
+            // Runs only on the first request, after the controls above are hidden.
+            bindtodaysum();
+        }
+    }
+    #endregion
+
+    #region Methods
+    /// <summary>
+    /// Method used for tag Cards.
+    /// </summary>
+    /// <param name="cardsdt">cardsdt is a DataView</param>
+    /// <param name="dbview">dbview is a dbview</param>
+    public void TagCards(DataView cardsdt, DataView dbview)
+    {
+        // Convert.ToInt16 limits the last card number to -32768..32767 and throws
+        // OverflowException above that. The number is read from the second column of the last row
+        // of dbview, so the order in which that view's rows arrive decides which number counts as
+        // last.
+        lastCardNo = Convert.ToInt16(dbview.Table.Rows[dbview.Table.Rows.Count - 1].ItemArray[1]);
+
+        // The value compared is the seventh column of the first card row. When the last stored
+        // number reaches it, the rows in cardsdt are matched against stored cards. Otherwise card
+        // numbers are created from 1 upwards.
+        if (lastCardNo >= Convert.ToInt16(cardsdt.Table.Rows[0].ItemArray[6]))
+        {
+            // Each card row is compared against the stored rows in dbview order until a matching
+            // "Card No" is found.
+            for (int s = 0; s < cardsdt.Table.Rows.Count; s++)
+            {
+                for (int i = 0; i < dbview.Table.Rows.Count; i++)
+                {
+                    // The match compares the values as strings, so "7" and "07" are different
+                    // cards.
+                    if ((cardsdt.Table.Rows[s]["Card Row Id"]).ToString() == (dbview.Table.Rows[i]["Card No"]).ToString())
+                    {
+                        if (dbview.Table.Rows[i]["Status"].ToString() == "Available")
+                        {
+                            // An Available match counts the card and makes the next card number
+                            // one past the count. For example, 3 matches give 4.
+                            matchedCards = matchedCards + 1;
+                            // nextUsed is always matchedCards + 1 when it is set here, so it
+                            // refers to the card after the last matched one.
+                            nextUsed = matchedCards + 1;
+                            break;
+                        }
+                        else
+                        {
+                            matchedCards = matchedCards + 1;
+
+                            // A card that is matched but not Available moves nextUsed forward only
+                            // when it is matched against the final stored row.
+                            if (i == dbview.Table.Rows.Count - 1)
+                            {
+                                nextUsed = matchedCards + 1;
+                            }
+                            else
+                            {
+                                continue;
+                            }
+                        }
+                    }
+                    else
+                    {
+                        // Each stored row that does not match causes an insert of the current card
+                        // as "Available" / "Not Used", using its own assign date, category, row
+                        // and column.
+                        LibClass.Insert_LibraryCardNo(cardsdt.Table.Rows[s]["Card Row Id"].ToString(), cardsdt.Table.Rows[s]["Card Assign date"].ToString(), "Available", "Not Used", cardsdt.Table.Rows[s]["Card_Catogery"].ToString(), cardsdt.Table.Rows[s]["Row No"].ToString(), cardsdt.Table.Rows[s]["Col No"].ToString());
+
+                        continue;
+                    }
+
+                    // Reached only after a match, so the scan stops at the first matching stored
+                    // row.
+                    break;
+                }
+            }
+
+            // The value is copied before bindlblFromandtoLibNo runs, so what is stored below
+            // matches the matched count at this point.
+            cardnoNext = nextUsed;
+            bindlblFromandtoLibNo(cardsdt);
+            // Stores the next card number to use. This is only done in this branch; the
+            // fresh-numbering branch below stores nothing.
+            LibClass.Insert_NextUsedCardno(cardnoNext.ToString());
+        }
+        else
+        {
+            // Fresh numbering starts the count again, so the "to" label comes only from the cards
+            // created in this branch.
+            matchedCards = 0;
+            int cardid = 1;
+            cardnoNext = 1;
+            // The loop runs once for each number from 1 up to the seventh column of the first card
+            // row. For example, a value of 5 gives card ids 1 to 5.
+            for (int s = 0; s < Convert.ToInt16(cardsdt.Table.Rows[0].ItemArray[6]); s++)
+            {
+                for (int i = 0; i < dbview.Table.Rows.Count; i++)
+                {
+                    // Both sides go through Convert.ToInt16. A non-numeric "Card No" throws
+                    // FormatException, and a value above 32767 overflows.
+                    if (Convert.ToInt16(cardid) == Convert.ToInt16((dbview.Table.Rows[i]["Card No"].ToString())))
+                    {
+                        if (i == dbview.Table.Rows.Count - 1)
+                        {
+                            // A card id equal to the number on the last stored row is still
+                            // inserted, with the first card row's date, category, row and column.
+                            LibClass.Insert_LibraryCardNo(cardid.ToString(), cardsdt.Table.Rows[0]["Card Assign date"].ToString(), "Available", "Not Used", cardsdt.Table.Rows[0]["Card_Catogery"].ToString(), cardsdt.Table.Rows[0]["Row No"].ToString(), cardsdt.Table.Rows[0]["Col No"].ToString());
+                            matchedCards = matchedCards + 1;
+                            break;
+                        }
+                        else
+                        {
+                            // Because of the break below, each card id is compared only with the
+                            // first stored row.
+                            i++;
+                        }
+                    }
+                    else
+                    {
+                        LibClass.Insert_LibraryCardNo(cardid.ToString(), cardsdt.Table.Rows[0]["Card Assign date"].ToString(), "Available", "Not Used", cardsdt.Table.Rows[0]["Card_Catogery"].ToString(), cardsdt.Table.Rows[0]["Row No"].ToString(), cardsdt.Table.Rows[0]["Col No"].ToString());
+                        matchedCards = matchedCards + 1;
+                    }
+
+                    // The inner loop never gets past its first row.
+                    break;
+                }
+
+                // Card ids go up by one whether or not an insert happened.
+                cardid = cardid + 1;
+            }
+
+            // matchedCards now holds the number of inserts made in this loop. It sets which row
+            // fills the "to" label.
+            bindlblFromandtoLibNo(cardsdt);
+        }
+    }
+
+    /// <summary>
+    /// Method used for bind Lbl From and To LibNo.
+    /// </summary>
+    /// <param name="cardsdt">cardsdt is a DataView</param>
+    public void bindlblFromandtoLibNo(DataView cardsdt)
+    {
+        DataView databasecheckview = new DataView();
+
+        this.lblFrom.Enabled = true;
+        // Setting the sort on DefaultView does not reorder Table.Rows. The indexed reads below
+        // still follow the table's own row order.
+        cardsdt.Table.DefaultView.Sort = "Card Row Id";
+
+        // The "from" label is the first column of the first card row.
+        this.lblFrom.Text = cardsdt.Table.Rows[0].ItemArray[0].ToString();
+        if (matchedCards == 0)
+        {
+            // With no matched cards, the range is a single card, from = to.
+            this.lblTo.Text = this.lblFrom.Text;
+        }
+        else
+        {
+            // The "to" label is the row at index matchedCards - 1. For example, 5 matched cards
+            // take row index 4. This throws if matchedCards is larger than the number of rows.
+            this.lblTo.Text = cardsdt.Table.Rows[matchedCards - 1].ItemArray[0].ToString();
+        }
+
+        // The fifth column of the first card row decides which details search runs. The same value
+        // and the second column are passed as the search keys.
+        if ((cardsdt.Table.Rows[0].ItemArray[4]).ToString() == "Non Book Bank")
+        {
+            databasecheckview = LibClass.Search_LibraryCardDetails_NonBookBank(cardsdt.Table.Rows[0].ItemArray[4].ToString(), cardsdt.Table.Rows[0].ItemArray[1].ToString());
+        }
+        else
+        {
+            databasecheckview = LibClass.Search_LibraryCardDetails_BookBank(cardsdt.Table.Rows[0].ItemArray[4].ToString(), cardsdt.Table.Rows[0].ItemArray[1].ToString());
+        }
+
+        // Whatever the "No of Cards" value, the range moves from the labels to the
+        // tranLibno/tolibno fields and the labels are hidden. If the search returns no rows, the
+        // labels stay visible.
+        for (int i = 0; i < databasecheckview.Table.Rows.Count; i++)
+        {
+            if ((databasecheckview.Table.Rows[i]["No of Cards"].ToString()) == null || (databasecheckview.Table.Rows[i]["No of Cards"].ToString()) == "")
+            {
+                this.tranLibno.Visible = true;
+                this.tranLibno.Text = ((cardsdt.Table.Rows[0].ItemArray[0].ToString()));
+                this.tolibno.Visible = true;
+                this.tolibno.Text = this.lblTo.Text;
+
+                this.lblFrom.Visible = false;
+                this.lblTo.Visible = false;
+                this.lbldash.Visible = false;
+            }
+            else
+            {
+                this.tranLibno.Visible = true;
+                this.tranLibno.Text = ((cardsdt.Table.Rows[0].ItemArray[0].ToString()));
+                this.tolibno.Visible = true;
+                this.tolibno.Text = this.lblTo.Text;
+
+                this.lblFrom.Visible = false;
+                this.lblTo.Visible = false;
+                this.lbldash.Visible = false;
+            }
+        }
+    }
+    #endregion
+
+    #region Events
+    /// <summary>
+    /// This event occurs while clicking generate using cards button.
+    /// </summary>
+    /// <param name="sender">sender is an object</param>
+    /// <param name="e">e is an eventargs</param>
+    protected void btnGenerateCardOnClick(object sender, EventArgs e)
+    {
+        DataView cardsdt = new DataView();
+        // The card range comes from the two labels, so TagCards must have filled them first for
+        // this search to return rows.
+        cardsdt = LibClass.Search_LibraryCards(this.lblFrom.Text.ToString(), this.lblTo.Text.ToString());
+
+        // A missing table or an empty result shows the message and skips tagging.
+        if (cardsdt.Table != null && cardsdt.Table.Rows.Count != 0)
+        {
+            DataView dbview = new DataView();
+            dbview = LibClass.Search_LibraryCardforMax();
+
+            // TagCards inserts card rows and changes the range labels before the generate button
+            // is shown.
+            TagCards(cardsdt, dbview);
+
+            btn_generate.Visible = true;
+        }
+        else
+        {
+            divValidation.Visible = true;
+            this.lblmsgalert.Text = ("Collect all covers from Lab");
+        }
+    }
+    /// <summary>
+    /// This event occurs while changing checkboxlist selection at non bookbank .
+    /// </summary>
+    /// <param name="sender">sender is an object.</param>
+    /// <param name="e">e is an eventarg</param>
+    protected void cbllblclgSelectedIndexChanged(object sender, EventArgs e)
+    {
+        // Any change of college selection resets the staff filters, so earlier choices are not
+        // carried over.
+        cbl_StaffType.Enabled = true;
+        txt_StaffType.Enabled = true;
+
+        txt_StaffCatogery.Text = "";
+        txt_StaffType.Text = "";
+        cb_StaffType.Checked = false;
+        cb_StaffCatogery.Checked = false;
+
+        // Book-bank mode leaves the staff controls as they are. Only non-book-bank mode shows or
+        // hides them by selection.
+        if (cb_BookBank.Checked == false)
+        {
+            // Only the selected value "Student" hides the staff category and staff type popups.
+            // Any other selection shows them.
+            if (cblclg.SelectedValue.ToString() == "Student")
+            {
+                lblStaffCategory.Visible = false;
+                txt_StaffCatogery.Visible = false;
+                cb_StaffCatogery.Visible = false;
+                Panel2.Visible = false;
+                // Disabling the extender together with hiding its panel stops the popup opening on
+                // the hidden text box.
+                PopupControlExtender2.Enabled = false;
+
+                lblStaffType.Visible = false;
+                txt_StaffType.Visible = false;
+                cb_StaffType.Visible = false;
+                Panel3.Visible = false;
+                PopupControlExtender3.Enabled = false;
+            }
+            else
+            {
+                lblStaffCategory.Visible = true;
+                txt_StaffCatogery.Visible = true;
+                cb_StaffCatogery.Visible = true;
+                Panel2.Visible = true;
+                PopupControlExtender2.Enabled = true;
+
+                lblStaffType.Visible = true;
+                txt_StaffType.Visible = true;
+                cb_StaffType.Visible = true;
+                Panel3.Visible = true;
+                PopupControlExtender3.Enabled = true;
+            }
+        }
+    }
+    /// <summary>
+    /// This event occurs while clicking Fineper Week button.
+    /// </summary>
+    /// <param name="sender">sender is an object</param>
+    /// <param name="e">e is an event</param>
+    protected void lnkbtn_FinePerWeek_OnClick(object sender, EventArgs e)
+    {
+        // The link text is the toggle state. The comparison includes the <b> markup, so the text
+        // set in the page builder must match exactly.
+        if (lnkbtn_FinePerWeek.Text == "<b>FinePerWeek</b>")
+        {
+            txt_FinePerWeek.Enabled = true;
+            // When weekly fine entry is enabled, the link offers the per-day option.
+            lnkbtn_FinePerWeek.Text = "<b>FinePerDay</b>";
+        }
+        else
+        {
+            txt_FinePerWeek.Enabled = false;
+            lnkbtn_FinePerWeek.Text = "<b>FinePerWeek</b>";
+        }
+
+        lblmsgalert.Text = "";
+        // Switching the fine mode clears any earlier alert.
+        time1.Visible = false;
+    }
+    /// <summary>
+    /// This event occurs while clicking set renewal.
+    /// </summary>
+    /// <param name="sender">sender is an object.</param>
+    /// <param name="e">e is an eventargs.</param>
+    protected void lnkbtn_SetRenewal_OnClick(object sender, EventArgs e)
+    {
+        string electiveStaffid = "0";
+        string electiveStudentId = "0";
+        // The link text switches between two modes. "Set Renewal" locks the selection and prepares
+        // the renewal inputs, and any other text saves the settings.
+        if (lnkbtn_SetRenewal.Text == "<b>Set Renewal</b>")
+        {
+            cblclg.Enabled = false;
+            ddl_collegename.Enabled = false;
+            btnAddCardCatogery.Visible = false;
+            btnDeleteCardCatogery.Visible = false;
+            cbl_StaffType.Enabled = false;
+            txt_StaffType.Enabled = false;
+            cbl_StaffCatogery.Enabled = false;
+            txt_StaffCatogery.Enabled = false;
+            cbl_Department.Enabled = false;
+            txt_Department.Enabled = false;
+            ddlLibrary.Enabled = false;
+            ddlBookType.Enabled = false;
+            txt_NoofDays.Enabled = false;
+            txt_NoofDaysReferal.Enabled = true;
+            // clear() runs after the selection controls are locked and before the book type list
+            // is enabled again.
+            clear();
+            if (cb_BookBank.Checked == false)
+            {
+                for (int i = 0; i < cblclg.Items.Count; i++)
+                {
+                    // Only a selected "Staff" entry checks for an existing card setting. A
+                    // college, category and type that already have one block this step.
+                    if (cblclg.Items[i].Text == "Staff" && (cblclg.Items[i].Selected == true))
+                    {
+                        string cata = LibClass.GetCategoryname(cbl_StaffCatogery, ref electiveStaffid);
+                        string type = LibClass.Gettype(cbl_StaffType);
+                        string Department = LibClass.GetDepartment(cbl_Department, ref  electiveStudentId);
+                        string clg_code = LibClass.GetCollege(ddl_collegename);
+                        Hashtable hatsms = new Hashtable();
+                        hatsms.Add("collegecode", clg_code);
+                        hatsms.Add("Staff_category", cata);
+                        hatsms.Add("stafftype", type);
+                        DataTable dt = LibClass.returndataprocedure("ST_Library_Cardno", hatsms);
+                        // Any returned row means a setting exists. The link stays disabled so the
+                        // same setting is not entered again.
+                        if (dt.Rows.Count > 0)
+                        {
+                            lnkbtn_SetRenewal.Enabled = false;
+                            divValidation.Visible = true;
+                            lblmsgalert.Text = "card setting already created";
+                            return;
+                        }
+                    }
+
+                }
+            }
+
+            ddlBookType.Enabled = true;
+            // Weekly fines and renewal count are mutually exclusive. Only one of the two inputs is
+            // editable.
+            if (this.txt_FinePerWeek.Enabled == true)
+            {
+                txt_NoofRenewalCount.Enabled = false;
+            }
+            else
+            {
+                txt_NoofRenewalCount.Enabled = true;
+            }
+
+            lnkbtn_SetRenewal.Text = "<b>Card Generate</b>";
+            btn_generate.Visible = true;
+        }
+        else
+        {
+            if (Validation() == true)
+            {
+                string libNA = string.Empty;
+                // "Non Book Bank" is used directly as the library key. Otherwise the selected
+                // library is used.
+                if (ddlBookType.SelectedItem.Value.ToString() == "Non Book Bank")
+                {
+                    libNA = "Non Book Bank";
+                }
+                else
+                {
+                    libNA = ddlLibrary.SelectedItem.Value.ToString();
+                }
+
+                DataSet existresult = LibClass.Search_LibraryCardDetails(libNA);
+                // One pass per table in the result. A positive "No of Cards" goes straight to
+                // fnc().
+                for (int i = 0; i < existresult.Tables.Count; i++)
+                {
+                    if (!string.IsNullOrEmpty(existresult.Tables[i].Rows[i]["No of Cards"].ToString()) && Convert.ToInt64(existresult.Tables[i].Rows[i]["No of Cards"]) > 0)
+                    {
+                        fnc();
+                        continue;
+                    }
+                    else
+                    {
+                        // Weekly fine mode saves the settings with fine type "FinePerWeek". It
+                        // needs a non-empty amount and puts the controls back in their starting
+                        // state.
+                        if (this.txt_FinePerWeek.Enabled == true)
+                        {
+                            this.txt_FinePerWeek.Enabled = true;
+                            this.lnkbtn_FinePerWeek.Text = "<b>FinePerWeek</b>";
+
+                            // Only emptiness is checked here; the amount is passed on as text
+                            // without parsing.
+                            if (String.IsNullOrEmpty(this.txt_FinePerWeek.Text.ToString()) == false)
+                            {
+                                LibClass.Insert_LibraryCardDetails(this.cblclg.SelectedItem.Value.ToString(), this.ddlLibrary.SelectedItem.Value.ToString(), this.ddlBookType.SelectedItem.Value.ToString(), this.txt_StaffCatogery.Text.ToString(), this.txt_Department.Text.ToString(), this.txt_StaffType.Text.ToString(), this.txt_BatchYear.Text.ToString(), "FinePerWeek", this.txt_FinePerWeek.Text.ToString(), this.txt_NoofCards.Text.ToString(), this.txt_NoofDays.Text.ToString(), this.txt_NoofDaysReferal.Text.ToString(), this.txt_NoofRenewalCount.Text.ToString());
+                                this.txt_FinePerWeek.Enabled = false;
+                                this.lnkbtn_FinePerWeek.Text = "<b>FinePerWeek</b>";
+                                this.txt_NoofRenewalCount.Enabled = true;
+                                this.lnkbtn_SetRenewal.Text = "<b>Set Renewal</b>";
+                                this.btn_generate.Visible = false;
+                                // Returns right after the save so fnc() below is not called for
+                                // this click.
+                                return;
+                            }
+                            else
+                            {
+                                divValidation.Visible = true;
+                                this.lblmsgalert.Text = "Please Enter the Fine Amount";
+                                return;
+                            }
+                        }
+                        else if (this.txt_NoofRenewalCount.Enabled == true)
+                        {
+                            bool TotrenwalCount = false;
+                            // The parsed renewal count is written into neededCards. An unparsable
+                            // value stops with a prompt.
+                            TotrenwalCount = Int32.TryParse(this.txt_NoofRenewalCount.Text.ToString(), out neededCards);
+
+                            if (TotrenwalCount == true)
+                            {
+                                // Per-day mode saves with fine type "FinePerDay" and still passes
+                                // the fine text box value.
+                                LibClass.Insert_LibraryCardDetails(this.cblclg.SelectedItem.Value.ToString(), this.ddlLibrary.SelectedItem.Value.ToString(), this.ddlBookType.SelectedItem.Value.ToString(), this.txt_StaffCatogery.Text.ToString(), this.txt_Department.Text.ToString(), this.txt_StaffType.Text.ToString(), this.txt_BatchYear.Text.ToString(), "FinePerDay", this.txt_FinePerWeek.Text.ToString(), this.txt_NoofCards.Text.ToString(), this.txt_NoofDays.Text.ToString(), this.txt_NoofDaysReferal.Text.ToString(), this.txt_NoofRenewalCount.Text.ToString());
+                                this.cblclg.Enabled = false;
+                                this.ddl_collegename.Enabled = false;
+
+                                this.cbl_StaffCatogery.Enabled = false;
+                                this.btnAddCardCatogery.Visible = false;
+                                this.btnDeleteCardCatogery.Visible = false;
+                                this.cbl_StaffType.Enabled = false;
+                                this.cb_StaffType.Enabled = false;
+                                this.txt_StaffType.Enabled = false;
+                                this.cbl_Department.Enabled = false;
+                                this.cb_Department.Enabled = false;
+                                this.txt_Department.Enabled = false;
+
+                                this.ddlLibrary.Enabled = false;
+                                this.ddlBookType.Enabled = false;
+                                this.txt_NoofDays.Enabled = false;
+                                this.txt_NoofDaysReferal.Enabled = false;
+                                // The link stays in "Card Generate" mode with the inputs locked
+                                // after a per-day save.
+                                this.lnkbtn_SetRenewal.Text = "<b>Card Generate</b>";
+                                this.btn_generate.Visible = false;
+                                return;
+                            }
+                            else
+                            {
+                                divValidation.Visible = true;
+                                this.lblmsgalert.Text = "Enter the Renewal Count";
+                                return;
+                            }
+                        }
+                    }
+                }
+
+                // Reached only when no branch above returned.
+                fnc();
+            }
+        }
+    }
+    /// <summary>
+    /// This event occurs while clicking generate card button .
+    /// </summary>
+    /// <param name="sender">sender is an object.</param>
+    /// <param name="e">e is an eventargs.</param>
+    protected void btn_GenerateCard_OnClick(object sender, ImageClickEventArgs e)
+    {
+        if (Validation() == true)
+        {
+            string electiveStaffid = "0";
+            string electiveStudentId = "0";
+            string headerName = string.Empty;
+
+            // The stored card count is updated before the header and PDF are built, and also when
+            // the export later stops with a message.
+            NavigateTags(ref permittedCards, noofPageCount);
+
+            string clg_code = LibClass.GetCollege(ddl_collegename);
+            string NACatagory = string.Empty;
+            string cata = string.Empty;
+            string type = string.Empty;
+            string Department = string.Empty;
+
+            // In book-bank mode the header shows only the college name, and no staff/department
+            // lookup runs.
+            if (cb_BookBank.Checked == true)
+            {
+                NACatagory = ddlBookType.SelectedItem.Value.ToString();
+                headerName = "College Name\n" + labelcollegename;
+            }
+            else
+            {
+                cata = LibClass.GetCategoryname(cbl_StaffCatogery, ref electiveStaffid);
+                type = LibClass.Gettype(cbl_StaffType);
+                Department = LibClass.GetDepartment(cbl_Department, ref  electiveStudentId);
+
+                // The header is rebuilt for each entry, so the entry listed last in cblclg decides
+                // its final text.
+                for (int i = 0; i < cblclg.Items.Count; i++)
+                {
+                    if (cblclg.Items[i].Text == "Staff" && (cblclg.Items[i].Selected == true))
+                    {
+                        Hashtable hatsms = new Hashtable();
+                        hatsms.Add("collegecode", clg_code);
+                        hatsms.Add("Staff_category", cata);
+                        hatsms.Add("stafftype", type);
+                        // Same existing-setting check as in the renewal step. An existing staff
+                        // setting stops the export before any PDF is written.
+                        DataTable dt = LibClass.returndataprocedure("ST_Library_Cardno", hatsms);
+                        if (dt.Rows.Count > 0)
+                        {
+                            lnkbtn_SetRenewal.Enabled = false;
+                            divValidation.Visible = true;
+                            lblmsgalert.Text = "card setting already created";
+                            return;
+                        }
+                        headerName = "College Name\n" + labelcollegename + " Staff Cagetory \n" + cata + " Staff Type \n" + type;
+                    }
+                    else
+                    {
+                        headerName = "College Name\n" + labelcollegename + " Class \n" + cata + " Department \n" + Department;
+                    }
+                }
+            }
+
+            // Both range labels must be non-empty. Otherwise the method does nothing further and
+            // shows no message.
+            if (String.IsNullOrEmpty(this.lblFrom.Text.ToString()) == false && String.IsNullOrEmpty(this.lblTo.Text.ToString()) == false)
+            {
+                if (ddlBookType.SelectedItem.Value.ToString() != "Non Book Bank" && ddlLibrary.SelectedItem.Value.ToString() != "--Select Library--")
+                {
+                    DataSet cardsdets = LibClass.Search_LibraryCardDetails(ddlLibrary.SelectedItem.Value.ToString());
+                    for (int i = 0; i < cardsdets.Tables.Count; i++)
+                    {
+                        for (int j = 0; j < cardsdets.Tables[i].Rows.Count; j++)
+                        {
+                            int nocards = 0;
+                            // A missing or non-numeric "No of Cards" parses as 0, so any requested
+                            // count above 0 is rejected with a maximum of 0.
+                            int.TryParse(cardsdets.Tables[i].Rows[j]["No of Cards"].ToString(), out nocards);
+                            // The requested count goes through Convert.ToInt16 and throws on
+                            // non-numeric text or values above 32767.
+                            if (nocards < Convert.ToInt16(txt_NoofCards.Text.ToString()))
+                            {
+                                divValidation.Visible = true;
+                                this.lblmsgalert.Text = "You can generate maximum only " + nocards + " cards";
+                                return;
+                            }
+                        }
+                    }
+                }
+
+                cardinfoview = LibClass.Search_LibraryCardsinfo(lblFrom.Text.ToString(), lblTo.Text.ToString());
+
+                if (cardinfoview.Table.Rows.Count > 0)
+                {
+                    string str = string.Empty;
+                    string clg_name = labelcollegename;
+                    // The content type and headers are set before the body. The file name is the
+                    // college name followed by "Library Cards.pdf".
+                    Response.ContentType = "application/pdf";
+                    Response.AddHeader("Content-Disposition", "attachment;filename=" + clg_name + "Library Cards.pdf");
+                    HttpContext.Current.Response.Cache.SetCacheability(HttpCacheability.NoCache);
+                    Response.Cache.SetCacheability(HttpCacheability.NoCache);
+
+                    MemoryStream ms = new MemoryStream();
+                    iTextSharp.text.Document document = new iTextSharp.text.Document();
+                    PdfWriter writer = PdfWriter.GetInstance(document, ms);
+                    // Keeps the MemoryStream open after document.Close(), so ms.ToArray() can
+                    // still read the finished PDF.
+                    writer.CloseStream = false;
+                    document.Open();
+
+                    if (cb_BookBank.Checked == true)
+                    {
+                        // Both branches build the same text. The range shown comes from
+                        // tranLibno/tolibno, which bindlblFromandtoLibNo fills.
+                        str = "To know the details" + headerName + " college code " + clg_code + " No of Card Generated " + tranLibno.Text + "-" + tolibno.Text;
+                    }
+                    else
+                    {
+                        str = "To know the details" + headerName + " college code " + clg_code + " No of Card Generated " + tranLibno.Text + "-" + tolibno.Text;
+                    }
+
+                    Phrase phrase = new Phrase();
+                    PdfPCell cell = new PdfPCell();
+
+                    // If building the heading throws, phrase and cell stay as the empty instances
+                    // created above, and the PDF still gets written.
+                    try
+                    {
+                        phrase = new Phrase(str, new iTextSharp.text.Font(iTextSharp.text.Font.FontFamily.TIMES_ROMAN, 15f, iTextSharp.text.Font.BOLD));
+                        cell = new PdfPCell(new Phrase(9f, str, new iTextSharp.text.Font(iTextSharp.text.Font.FontFamily.TIMES_ROMAN, 11, iTextSharp.text.Font.BOLD, new BaseColor(0, 0, 0))));
+                        cell.HorizontalAlignment = Element.ALIGN_LEFT;
+                        cell.Colspan = 4;
+                        cell.PaddingBottom = 5;
+                        cell.BackgroundColor = new BaseColor(System.Drawing.Color.LightGreen);
+                    }
+                    catch
+                    {
+                    }
+
+                    iTextSharp.text.Font fs = new iTextSharp.text.Font(iTextSharp.text.Font.FontFamily.TIMES_ROMAN, 10, iTextSharp.text.Font.BOLD, new BaseColor(51, 102, 34));
+                    DataView personaldata = new DataView();
+                    personaldata = LibClass.Search_DetailsForCard(ddlBookType.SelectedItem.Value.ToString());
+                    int rowcount = personaldata.Table.Rows.Count;
+                    int columncount = personaldata.Table.Columns.Count;
+                    // The table has two more columns than personaldata. With the 17 widths below,
+                    // personaldata must have exactly 15 columns, because SetWidths needs one width
+                    // per column.
+                    int column1 = columncount + 2;
+                    PdfPTable TableUser = new PdfPTable(column1);
+                    float[] widthsForTable = null;
+                    try
+                    {
+                        if (ddlBookType.SelectedItem.Value.ToString() == "Non Book Bank")
+                        {
+                            // 17 relative widths. PdfPTable scales them to the page width, so only
+                            // their ratios matter.
+                            widthsForTable = new float[] { 0.5f, 1.0f, 1.0f, 1.2f, 1.2f, 1.0f, 1.5f, 1.6f, 2.5f, 1.5f, 1.5f, 1.0f, 0.5f, 0.5f, 2.5f, 0.8f, 2.2f };
+                        }
+                        else
+                        {
+                            widthsForTable = new float[] { 0.5f, 1.0f, 1.0f, 1.0f, 1.0f, 1.0f, 1.5f, 2.0f, 1.5f, 1.5f, 0.5f, 0.5f, 2.0f, 1.0f, 2.0f, 1.0f, 2.0f };
+                        }
+                    }
+                    catch
+                    {
+                    }
+
+                    // If the chosen array length differs from column1, SetWidths does not apply
+                    // the widths.
+                    TableUser.SetWidths(widthsForTable);
+
+                    TableUser.WidthPercentage = 100;
+                    TableUser.DefaultCell.BorderWidth = 0.81f;
+                    // The heading cell spans 4 columns and starts the first row.
+                    TableUser.AddCell(cell);
+                    PdfPCell cell1;
+                    // Header cells follow the heading cell. PdfPTable wraps cells into new rows
+                    // every column1 cells, so rows are set by cell count, not by data row.
+                    for (int i = 0; i < columncount; i++)
+                    {
+                        try
+                        {
+                            cell1 = new PdfPCell(new Phrase(10f, personaldata.Table.Columns[i].ToString(), fs));
+                            cell1.HorizontalAlignment = Element.ALIGN_LEFT;
+                            cell1.Colspan = 1;
+                            cell1.PaddingBottom = 5;
+                            cell1.BackgroundColor = new BaseColor(System.Drawing.Color.LightYellow);
+                            TableUser.AddCell(cell1);
+                        }
+                        catch
+                        {
+                        }
+                    }
+
+                    iTextSharp.text.Font style;
+                    try
+                    {
+                        // Each data row adds a fixed run of cells, 21 for Non Book Bank and 20
+                        // otherwise. Because cells wrap at column1, a data row can span table
+                        // rows.
+                        for (int r = 0; r < cardinfoview.Table.Rows.Count; r++)
+                        {
+                            // 6.5 pt text keeps the 17 narrow columns readable on one page width.
+                            style = new iTextSharp.text.Font(iTextSharp.text.Font.FontFamily.TIMES_ROMAN, 6.5f, iTextSharp.text.Font.NORMAL, new BaseColor(51, 102, 102));
+                            if (ddlBookType.SelectedItem.Value.ToString() == "Non Book Bank")
+                            {
+                                TableUser.AddCell(new Phrase(8f, cardinfoview.Table.Rows[r]["Card Row Id"].ToString(), style));
+                                TableUser.AddCell(new Phrase(8f, cardinfoview.Table.Rows[r]["Status"].ToString(), style));
+                                TableUser.AddCell(new Phrase(8f, cardinfoview.Table.Rows[r]["CardType"].ToString(), style));
+                                TableUser.AddCell(new Phrase(8f, cardinfoview.Table.Rows[r]["Membership_Status"].ToString(), style));
+                                TableUser.AddCell(new Phrase(8f, cardinfoview.Table.Rows[r]["Membership_Type"].ToString(), style));
+                                TableUser.AddCell(new Phrase(8f, cardinfoview.Table.Rows[r]["Current_Stage"].ToString(), style));
+                                TableUser.AddCell(new Phrase(8f, cardinfoview.Table.Rows[r]["RollNo_Or_Staffcode"].ToString(), style));
+                                TableUser.AddCell(new Phrase(8f, cardinfoview.Table.Rows[r]["EmployeeName"].ToString(), style));
+                                TableUser.AddCell(new Phrase(8f, cardinfoview.Table.Rows[r]["Joindate"].ToString(), style));
+                                TableUser.AddCell(new Phrase(8f, cardinfoview.Table.Rows[r]["Card_Assign_date"].ToString(), style));
+                                TableUser.AddCell(new Phrase(8f, cardinfoview.Table.Rows[r]["Ck_File"].ToString(), style));
+                                TableUser.AddCell(new Phrase(8f, cardinfoview.Table.Rows[r]["Row_No"].ToString(), style));
+                                TableUser.AddCell(new Phrase(8f, cardinfoview.Table.Rows[r]["Col_No"].ToString(), style));
+                                TableUser.AddCell(new Phrase(8f, cardinfoview.Table.Rows[r]["Dept_Code"].ToString(), style));
+                                TableUser.AddCell(new Phrase(8f, cardinfoview.Table.Rows[r]["Group_Code"].ToString(), style));
+                                TableUser.AddCell(new Phrase(8f, cardinfoview.Table.Rows[r]["Roll_Admit"].ToString(), style));
+                                TableUser.AddCell(new Phrase(8f, cardinfoview.Table.Rows[r]["Batch_Year"].ToString(), style));
+                                TableUser.AddCell(new Phrase(8f, cardinfoview.Table.Rows[r]["No_Of_Cards"].ToString(), style));
+                                TableUser.AddCell(new Phrase(8f, cardinfoview.Table.Rows[r]["No_Of_Days"].ToString(), style));
+                                TableUser.AddCell(new Phrase(8f, cardinfoview.Table.Rows[r]["Fine_Type"].ToString(), style));
+                                TableUser.AddCell(new Phrase(8f, cardinfoview.Table.Rows[r]["Fine"].ToString(), style));
+                            }
+                            else
+                            {
+                                TableUser.AddCell(new Phrase(8f, cardinfoview.Table.Rows[r]["Card Row Id"].ToString(), style));
+                                TableUser.AddCell(new Phrase(8f, cardinfoview.Table.Rows[r]["Status"].ToString(), style));
+                                TableUser.AddCell(new Phrase(8f, cardinfoview.Table.Rows[r]["CardType"].ToString(), style));
+                                TableUser.AddCell(new Phrase(8f, cardinfoview.Table.Rows[r]["Membership_Status"].ToString(), style));
+                                TableUser.AddCell(new Phrase(8f, cardinfoview.Table.Rows[r]["Membership_Type"].ToString(), style));
+                                TableUser.AddCell(new Phrase(8f, cardinfoview.Table.Rows[r]["Current_Stage"].ToString(), style));
+                                TableUser.AddCell(new Phrase(8f, cardinfoview.Table.Rows[r]["RollNo_Or_Staffcode"].ToString(), style));
+                                TableUser.AddCell(new Phrase(8f, cardinfoview.Table.Rows[r]["EmployeeName"].ToString(), style));
+                                TableUser.AddCell(new Phrase(8f, cardinfoview.Table.Rows[r]["Card_Assign_date"].ToString(), style));
+                                TableUser.AddCell(new Phrase(8f, cardinfoview.Table.Rows[r]["Row_No"].ToString(), style));
+                                TableUser.AddCell(new Phrase(8f, cardinfoview.Table.Rows[r]["Col_No"].ToString(), style));
+                                TableUser.AddCell(new Phrase(8f, cardinfoview.Table.Rows[r]["Dept_Code"].ToString(), style));
+                                TableUser.AddCell(new Phrase(8f, cardinfoview.Table.Rows[r]["Group_Code"].ToString(), style));
+                                TableUser.AddCell(new Phrase(8f, cardinfoview.Table.Rows[r]["Roll_Admit"].ToString(), style));
+                                TableUser.AddCell(new Phrase(8f, cardinfoview.Table.Rows[r]["Batch_Year"].ToString(), style));
+                                TableUser.AddCell(new Phrase(8f, cardinfoview.Table.Rows[r]["Book_Category"].ToString(), style));
+                                TableUser.AddCell(new Phrase(8f, cardinfoview.Table.Rows[r]["No_Of_Cards"].ToString(), style));
+                                TableUser.AddCell(new Phrase(8f, cardinfoview.Table.Rows[r]["No_Of_Days"].ToString(), style));
+                                TableUser.AddCell(new Phrase(8f, cardinfoview.Table.Rows[r]["Fine_Type"].ToString(), style));
+                                TableUser.AddCell(new Phrase(8f, cardinfoview.Table.Rows[r]["Fine"].ToString(), style));
+                            }
+                        }
+                    }
+                    catch
+                    {
+                    }
+
+                    // The first two table rows repeat at the top of each page.
+                    TableUser.HeaderRows = 2;
+                    // The phrase goes above the table. When heading creation failed it is empty.
+                    document.Add(phrase);
+                    document.Add(TableUser);
+                    document.Close();
+                    // Clears any page markup already buffered, so only the PDF bytes are sent.
+                    Response.Clear();
+                    Response.BinaryWrite(ms.ToArray());
+                    // Response.End stops the request by throwing ThreadAbortException, so no page
+                    // markup follows the file.
+                    Response.End();
+                }
+                else
+                {
+                    this.divValidation.Visible = true;
+                    this.lblmsgalert.Text = "Choose the above field";
+                    return;
+                }
+            }
+        }
+    }
+    /// <summary>
+    /// This event occurs while clicking generate using cards button .
+    /// </summary>
+    /// <param name="sender">sender is an object</param>
+    /// <param name="e">e is an eventargs</param>
+    protected void btn_generate_Click(object sender, EventArgs e)
+    {
+        // An earlier alert is hidden at the start of each click.
+        divValidation.Visible = false;
+        string electiveStaffid = "0";
+        string electiveStudentId = "0";
+
+        if (Validation() == true)
+        {
+            string clg_code = LibClass.GetCollege(ddl_collegename);
+            string cata = LibClass.GetCategoryname(cbl_StaffCatogery, ref electiveStaffid);
+            string type = LibClass.Gettype(cbl_StaffType);
+            string Department = LibClass.GetDepartment(cbl_Department, ref  electiveStudentId);
+            // Same existing-setting check as the other handlers, run before any message or save
+            // below.
+            for (int i = 0; i < cblclg.Items.Count; i++)
+            {
+                if (cblclg.Items[i].Text == "Staff" && (cblclg.Items[i].Selected == true))
+                {
+                    Hashtable hatsms = new Hashtable();
+                    hatsms.Add("collegecode", clg_code);
+                    hatsms.Add("Staff_category", cata);
+                    hatsms.Add("stafftype", type);
+                    DataTable dt = LibClass.returndataprocedure("ST_Library_Cardno", hatsms);
+                    if (dt.Rows.Count > 0)
+                    {
+                        lnkbtn_SetRenewal.Enabled = false;
+                        divValidation.Visible = true;
+                        lblmsgalert.Text = "card setting already created";
+                        return;
+                    }
+                }
+            }
+            DataView libDetails = new DataView();
+            string NACatagory = string.Empty;
+            string staffType = string.Empty;
+            string staffNACatagory = string.Empty;
+            if (cb_BookBank.Checked == false)
+            {
+                NACatagory = "Non Book Bank";
+                // The first and second list items are used by position. Their order in cblclg must
+                // stay fixed for these checks.
+                if (cblclg.Items[0].Selected && cblclg.Items[0].Enabled)
+                {
+                    staffType = !string.IsNullOrEmpty(txt_StaffType.Text)?txt_StaffType.Text:" ";
+                    staffNACatagory = txt_StaffCatogery.Text;
+                    divValidation.Visible = true;
+                    lblmsgalert.Text = "Previously generated data for Staff Category - " + staffNACatagory + " and Staff Type - " + staffType + "is not available!";
+                }
+                if (cblclg.Items[1].Selected && cblclg.Items[1].Enabled)
+                {
+                    NACatagory = "Non Book Bank";
+                    staffType = !string.IsNullOrEmpty(txt_StaffType.Text) ? txt_StaffType.Text : " ";
+                    staffNACatagory = !string.IsNullOrEmpty(txt_StaffCatogery.Text) ? txt_StaffCatogery.Text:"";
+                    string group_Codes = string.Empty;
+                    string dept_Codes = string.Empty;
+                    // The selected class and department codes are written into the two strings for
+                    // the message.
+                    GetSelectedClass(ref group_Codes, ref dept_Codes);
+                    divValidation.Visible = true;
+                    lblmsgalert.Text = "Card details already created please check before proceed!<br>Class:" + group_Codes + " Department :" + dept_Codes;
+                }
+               
+            }
+            else if (ddlLibrary.SelectedItem.Value.ToString() != "--Select Library--" && ddlBookType.SelectedItem.Value.ToString() != "Non Book Bank")
+            {
+                NACatagory = ddlLibrary.SelectedItem.Value.ToString();
+                string book = ddlBookType.SelectedItem.Value.ToString();
+                if (book == "Staff")
+                {
+                    NACatagory = "Staff_Book";
+                }
+                DataSet Bookdata = LibClass.getLibcarddetails_Data(book);
+                // The check reads the fourth table, so the result must hold at least four tables.
+                if (Bookdata.Tables != null && Bookdata.Tables[3].Rows.Count > 0)
+                {
+                    lblmsgalert.Text = "Previously generated" + ddlBookType.SelectedItem.Value.ToString() + " setting Available! ";
+                }
+
+                divValidation.Visible = true;
+                // This text replaces any message set just above.
+                lblmsgalert.Text = "Please enter " + ddlLibrary.SelectedItem.Value.ToString() + " setting!";
+
+            }
+
+            // The comparison is with the button text without <b> markup, unlike the link checks.
+            if (btn_generate.Text == "Set Renewal")
+            {
+                cblclg.Enabled = false;
+                ddl_collegename.Enabled = false;
+                btnAddCardCatogery.Visible = false;
+                btnDeleteCardCatogery.Visible = false;
+                cbl_StaffType.Enabled = false;
+                txt_StaffType.Enabled = false;
+                cbl_StaffCatogery.Enabled = false;
+                txt_StaffCatogery.Enabled = false;
+                cbl_Department.Enabled = false;
+                txt_Department.Enabled = false;
+
+                ddlLibrary.Enabled = false;
+
+                ddlBookType.Enabled = false;
+                txt_NoofDays.Enabled = false;
+                this.txt_NoofDaysReferal.Enabled = true;
+                // Same locking order as the renewal link: lock, clear, then enable the book type
+                // list again.
+                clear();
+                ddlBookType.Enabled = true;
+                if (txt_FinePerWeek.Enabled == true)
+                {
+                    txt_NoofRenewalCount.Enabled = false;
+                }
+                else
+                {
+                    txt_NoofRenewalCount.Enabled = true;
+                }
+
+                lnkbtn_SetRenewal.Text = "<b>Card Generate</b>";
+                btn_generate.Visible = true;
+            }
+            else
+            {
+                if (Validation())
+                {
+                    string libNA = string.Empty;
+                    if (ddlBookType.SelectedItem.Value.ToString() == "Non Book Bank")
+                    {
+                        libNA = "Non Book Bank";
+                    }
+                    else
+                    {
+                        libNA = ddlLibrary.SelectedItem.Value.ToString();
+                    }
+
+                    DataSet existresult = LibClass.Search_LibraryCardDetails(libNA);
+                    for (int i = 0; i < existresult.Tables.Count; i++)
+                    {
+                        // Same save flow as lnkbtn_SetRenewal_OnClick. A table with a positive "No
+                        // of Cards" calls fnc() at once.
+                        if (!string.IsNullOrEmpty(existresult.Tables[i].Rows[i]["No of Cards"].ToString()) && Convert.ToInt64(existresult.Tables[i].Rows[i]["No of Cards"]) > 0)
+                        {
+                            fnc();
+                            continue;
+                        }
+                        else
+                        {
+                            if (this.txt_FinePerWeek.Enabled == true)
+                            {
+                                this.txt_FinePerWeek.Enabled = true;
+                                this.lnkbtn_FinePerWeek.Text = "<b>FinePerWeek</b>";
+                                if (String.IsNullOrEmpty(this.txt_FinePerWeek.Text.ToString()) == false)
+                                {
+                                    LibClass.Insert_LibraryCardDetails(this.cblclg.SelectedItem.Value.ToString(), this.ddlLibrary.SelectedItem.Value.ToString(), this.ddlBookType.SelectedItem.Value.ToString(), this.txt_StaffCatogery.Text.ToString(), this.txt_Department.Text.ToString(), this.txt_StaffType.Text.ToString(), this.txt_BatchYear.Text.ToString(), "FinePerWeek", this.txt_FinePerWeek.Text.ToString(), this.txt_NoofCards.Text.ToString(), this.txt_NoofDays.Text.ToString(), this.txt_NoofDaysReferal.Text.ToString(), this.txt_NoofRenewalCount.Text.ToString());
+                                    this.txt_FinePerWeek.Enabled = false;
+                                    this.lnkbtn_FinePerWeek.Text = "<b>FinePerWeek</b>";
+
+                                    this.txt_NoofRenewalCount.Enabled = true;
+                                    this.lnkbtn_SetRenewal.Text = "<b>Set Renewal</b>";
+
+                                    this.btn_generate.Visible = false;
+                                    return;
+                                }
+                                else
+                                {
+                                    this.divValidation.Visible = true;
+                                    this.lblmsgalert.Text = "Please Enter the Fine Amount";
+                                    return;
+                                }
+                            }
+                            else if (this.txt_NoofRenewalCount.Enabled == true)
+                            {
+                                bool TotrenwalCount = false;
+                                // A parsed renewal count goes into neededCards. If parsing fails,
+                                // nothing is saved.
+                                TotrenwalCount = Int32.TryParse(this.txt_NoofRenewalCount.Text.ToString(), out neededCards);
+
+                                if (TotrenwalCount == true)
+                                {
+                                    LibClass.Insert_LibraryCardDetails(this.cblclg.SelectedItem.Value.ToString(), this.ddlLibrary.SelectedItem.Value.ToString(), this.ddlBookType.SelectedItem.Value.ToString(), this.txt_StaffCatogery.Text.ToString(), this.txt_Department.Text.ToString(), this.txt_StaffType.Text.ToString(), this.txt_BatchYear.Text.ToString(), "FinePerDay", this.txt_FinePerWeek.Text.ToString(), this.txt_NoofCards.Text.ToString(), this.txt_NoofDays.Text.ToString(), this.txt_NoofDaysReferal.Text.ToString(), this.txt_NoofRenewalCount.Text.ToString());
+                                    this.cblclg.Enabled = false;
+                                    this.ddl_collegename.Enabled = false;
+
+                                    this.cbl_StaffCatogery.Enabled = false;
+                                    this.btnAddCardCatogery.Visible = false;
+                                    this.btnDeleteCardCatogery.Visible = false;
+                                    this.cbl_StaffType.Enabled = false;
+                                    this.cb_StaffType.Enabled = false;
+                                    this.txt_StaffType.Enabled = false;
+                                    this.cbl_Department.Enabled = false;
+                                    this.cb_Department.Enabled = false;
+                                    this.txt_Department.Enabled = false;
+
+                                    this.ddlLibrary.Enabled = false;
+                                    this.ddlBookType.Enabled = false;
+                                    this.txt_NoofDays.Enabled = false;
+                                    this.txt_NoofDaysReferal.Enabled = false;
+                                    this.lnkbtn_SetRenewal.Text = "<b>Card Generate</b>";
+
+                                    this.btn_generate.Visible = false;
+                                    return;
+                                }
+                                else
+                                {
+                                    this.divValidation.Visible = true;
+                                    this.lblmsgalert.Text = "Enter the Renewal Count";
+                                    return;
+                                }
+                            }
+                        }
+                    }
+
+                    // Reached only when no save branch returned earlier.
+                    this.fnc();
+                }
+            }
+        }
+    }
+
+
+    /// <summary>
+    /// Updates the stored number of cards for the selected library or book type.
+    /// </summary>
+    /// <param name="pernittedCards">pernittedCards is the permitted card count</param>
+    /// <param name="noofPageCount">noofPageCount is the number of cards to store</param>
+    public void NavigateTags(ref int pernittedCards, int noofPageCount)
+    {
+        // Outside "Non Book Bank" the count is stored per selected library. It is stored only
+        // while the button reads "Card Generate".
+        if (ddlBookType.SelectedItem.Value.ToString() != "Non Book Bank" && btn_generate.Text == "Card Generate")
+        {
+            DataSet existresult = LibClass.Search_LibraryCardDetails(ddlLibrary.SelectedItem.Value.ToString());
+            // Only the first table is examined, because the break below ends the outer loop after
+            // one pass.
+            for (int i = 0; i < existresult.Tables.Count; i++)
+            {
+                if (existresult.Tables[i].Rows.Count > 0)
+                {
+                    for (int j = 0; j < existresult.Tables[i].Rows.Count; j++)
+                    {
+                        // A row already holding noofPageCount skips the update. A blank or
+                        // non-numeric row does not.
+                        if (String.IsNullOrEmpty(existresult.Tables[i].Rows[j]["No of Cards"].ToString()) == false && Convert.ToInt32(existresult.Tables[i].Rows[j]["No of Cards"]) == noofPageCount)
+                        {
+                            break;
+                        }
+
+                        // The update runs once, after the last row is checked without a match. An
+                        // empty table gets no update.
+                        if (j == existresult.Tables[i].Rows.Count - 1)
+                        {
+                            LibClass.Update_NoOfLibraryCardDetails(noofPageCount.ToString(), ddlLibrary.SelectedItem.Value.ToString());
+                        }
+                    }
+                }
+
+                break;
+            }
+        }
+        else if (btn_generate.Text == "Card Generate")
+        {
+            // For Non Book Bank the count is stored under the book type value instead of a
+            // library.
+            LibClass.Update_NoOfLibraryCardDetails(noofPageCount.ToString(), ddlBookType.SelectedItem.Value.ToString());
+        }
+
+        if (btn_generate.Text == "Card Generate")
+        {
+            // The button hides after storing, so the count is not stored twice from the same
+            // screen.
+            btn_generate.Visible = false;
+        }
+    }
+    #endregion
+}
