@@ -8,7 +8,6 @@ namespace ASP {
     using System.Web.UI.WebControls;
     using System.Web.UI.WebControls.WebParts;
     using System.Web.UI.HtmlControls;
-    using FarPoint.Web.Spread;
     using System.Data.SqlClient;
     using System.Web.Services;
     

@@ -62,6 +62,25 @@ public partial class LibraryMod_Library_Card_Master : System.Web.UI.Page
     /// Integer declaration for neededCards.
     /// </summary>
     private int neededCards = 0;
+    /// <summary>
+    /// DataView of the stored cards that the PDF lists.
+    /// </summary>
+    private DataView cardinfoview = new DataView();
+    /// <summary>
+    /// Integer declaration for permitted cards.
+    /// </summary>
+    private int permittedCards = 0;
+    /// <summary>
+    /// Integer declaration for the number of cards, set by Validation.
+    /// </summary>
+    private int noofPageCount = 0;
+    /// <summary>
+    /// The chosen college's name.
+    /// </summary>
+    private string labelcollegename
+    {
+        get { return ddl_collegename.SelectedItem == null ? string.Empty : ddl_collegename.SelectedItem.Text; }
+    }
     #endregion
 
     #region Page Load
@@ -74,6 +93,8 @@ public partial class LibraryMod_Library_Card_Master : System.Web.UI.Page
     {
         // Controls are hidden only on the first request; on postbacks their visibility comes back
         // from view state, so changes made by the click handlers persist.
+        // The PDF download needs a full postback, though its button sits in an UpdatePanel.
+        ScriptManager1.RegisterPostBackControl(btn_GenerateCard);
         if (!IsPostBack)
         {
             this.btnAddCardCatogery.Visible = false;
@@ -475,6 +496,7 @@ public partial class LibraryMod_Library_Card_Master : System.Web.UI.Page
 
             lnkbtn_SetRenewal.Text = "<b>Card Generate</b>";
             btn_generate.Visible = true;
+            PSetRenewal.Visible = true;
         }
         else
         {
@@ -714,8 +736,8 @@ public partial class LibraryMod_Library_Card_Master : System.Web.UI.Page
                     // created above, and the PDF still gets written.
                     try
                     {
-                        phrase = new Phrase(str, new iTextSharp.text.Font(iTextSharp.text.Font.FontFamily.TIMES_ROMAN, 15f, iTextSharp.text.Font.BOLD));
-                        cell = new PdfPCell(new Phrase(9f, str, new iTextSharp.text.Font(iTextSharp.text.Font.FontFamily.TIMES_ROMAN, 11, iTextSharp.text.Font.BOLD, new BaseColor(0, 0, 0))));
+                        phrase = new Phrase(str, new iTextSharp.text.Font(iTextSharp.text.Font.TIMES_ROMAN, 15f, iTextSharp.text.Font.BOLD));
+                        cell = new PdfPCell(new Phrase(9f, str, new iTextSharp.text.Font(iTextSharp.text.Font.TIMES_ROMAN, 11, iTextSharp.text.Font.BOLD, new BaseColor(0, 0, 0))));
                         cell.HorizontalAlignment = Element.ALIGN_LEFT;
                         cell.Colspan = 4;
                         cell.PaddingBottom = 5;
@@ -725,7 +747,7 @@ public partial class LibraryMod_Library_Card_Master : System.Web.UI.Page
                     {
                     }
 
-                    iTextSharp.text.Font fs = new iTextSharp.text.Font(iTextSharp.text.Font.FontFamily.TIMES_ROMAN, 10, iTextSharp.text.Font.BOLD, new BaseColor(51, 102, 34));
+                    iTextSharp.text.Font fs = new iTextSharp.text.Font(iTextSharp.text.Font.TIMES_ROMAN, 10, iTextSharp.text.Font.BOLD, new BaseColor(51, 102, 34));
                     DataView personaldata = new DataView();
                     personaldata = LibClass.Search_DetailsForCard(ddlBookType.SelectedItem.Value.ToString());
                     int rowcount = personaldata.Table.Rows.Count;
@@ -789,7 +811,7 @@ public partial class LibraryMod_Library_Card_Master : System.Web.UI.Page
                         for (int r = 0; r < cardinfoview.Table.Rows.Count; r++)
                         {
                             // 6.5 pt text keeps the 17 narrow columns readable on one page width.
-                            style = new iTextSharp.text.Font(iTextSharp.text.Font.FontFamily.TIMES_ROMAN, 6.5f, iTextSharp.text.Font.NORMAL, new BaseColor(51, 102, 102));
+                            style = new iTextSharp.text.Font(iTextSharp.text.Font.TIMES_ROMAN, 6.5f, iTextSharp.text.Font.NORMAL, new BaseColor(51, 102, 102));
                             if (ddlBookType.SelectedItem.Value.ToString() == "Non Book Bank")
                             {
                                 TableUser.AddCell(new Phrase(8f, cardinfoview.Table.Rows[r]["Card Row Id"].ToString(), style));
@@ -1141,6 +1163,677 @@ public partial class LibraryMod_Library_Card_Master : System.Web.UI.Page
             // screen.
             btn_generate.Visible = false;
         }
+    }
+    #endregion
+
+    #region Loaders and checks
+    /// <summary>
+    /// Method used for the first request: fills the colleges, then the lists of the chosen college.
+    /// </summary>
+    public void bindtodaysum()
+    {
+        LibClass.BindCollege(ddl_collegename);
+        bindCollegeLists();
+    }
+
+    /// <summary>
+    /// Method used for filling every list of the chosen college, each keeping its placeholder.
+    /// </summary>
+    public void bindCollegeLists()
+    {
+        string clg_code = LibClass.GetCollege(ddl_collegename);
+        ddlLibrary.Items.Clear();
+        ddlLibrary.Items.Add("--Select Library--");
+        LibClass.BindLibrary(ddlLibrary, clg_code);
+        keepFirstItem(ddlBookType);
+        LibClass.BindBookType(ddlBookType);
+        keepFirstItem(ddl_BookBank);
+        LibClass.BindBookBank(ddl_BookBank, clg_code);
+        keepFirstItem(ddl_CardCatogery);
+        LibClass.BindCardCategory(ddl_CardCatogery, clg_code);
+        foreach (CheckBoxList list in new[] { cbl_BatchYear, cbl_BatchYearNEW, cbl_BatchYearFine })
+        {
+            list.Items.Clear();
+            LibClass.BindBatchYear(list, clg_code);
+        }
+
+        foreach (CheckBoxList list in new[] { cbl_Department, cbl_DepartmentNEW, cbl_DepartmentFine })
+        {
+            list.Items.Clear();
+            LibClass.BindDepartment(list, clg_code);
+        }
+
+        foreach (CheckBoxList list in new[] { cbl_StaffCatogery, cbl_StaffCatogeryNEW, cbl_StaffCatogeryFine })
+        {
+            list.Items.Clear();
+            LibClass.BindStaffCategory(list, clg_code);
+        }
+
+        cbl_StaffType.Items.Clear();
+        LibClass.BindStaffType(cbl_StaffType, clg_code);
+        foreach (TextBox box in new[] { txt_BatchYear, txt_BatchYearNEW, txt_BatchYearFine, txt_Department, txt_DepartmentNEW, txt_DepartmentFine, txt_StaffCatogery, txt_StaffCatogeryNEW, txt_StaffCatogeryFine, txt_StaffType })
+        {
+            box.Text = "--Select--";
+        }
+
+        foreach (CheckBox selectAll in new[] { cb_BatchYear, cb_BatchYearNEW, cb_BatchYearFine, cb_Department, cb_DepartmentNEW, cb_DepartmentFine, cb_StaffCatogery, cb_StaffCatogeryNEW, cb_StaffCatogeryFine, cb_StaffType })
+        {
+            selectAll.Checked = false;
+        }
+    }
+
+    /// <summary>
+    /// Method used for emptying a drop down list but for its first (placeholder) item.
+    /// </summary>
+    /// <param name="list">list is a DropDownList</param>
+    private static void keepFirstItem(DropDownList list)
+    {
+        while (list.Items.Count > 1)
+        {
+            list.Items.RemoveAt(1);
+        }
+    }
+
+    /// <summary>
+    /// Method used for checking the choices a card setting needs; shows what is missing.
+    /// </summary>
+    /// <returns>true when everything is chosen</returns>
+    public bool Validation()
+    {
+        string missing = string.Empty;
+        if (string.IsNullOrEmpty(LibClass.GetCollege(ddl_collegename)))
+        {
+            missing += " College,";
+        }
+
+        if (ddlBookType.SelectedValue == "0")
+        {
+            missing += " Book Type,";
+        }
+
+        if (ddlBookType.SelectedValue != "Non Book Bank" && ddlLibrary.SelectedValue == "--Select Library--")
+        {
+            missing += " Library,";
+        }
+
+        if (cblclg.SelectedIndex < 0)
+        {
+            missing += " Student or Staff,";
+        }
+
+        if (!int.TryParse(txt_NoofCards.Text, out noofPageCount) || noofPageCount <= 0)
+        {
+            missing += " No Of Cards,";
+        }
+
+        if (missing.Length > 0)
+        {
+            divValidation.Visible = true;
+            lblmsgalert.Text = "Please select" + missing.TrimEnd(',');
+            return false;
+        }
+
+        return true;
+    }
+
+    /// <summary>
+    /// Method used for emptying the setting boxes.
+    /// </summary>
+    public void clear()
+    {
+        txt_NoofCards.Text = string.Empty;
+        txt_NoofDays.Text = string.Empty;
+        txt_FinePerWeek.Text = string.Empty;
+        txt_NoofDaysReferal.Text = string.Empty;
+        txt_NoofRenewalCount.Text = string.Empty;
+    }
+
+    /// <summary>
+    /// Method used for asking whether to generate the cards of an existing setting.
+    /// </summary>
+    public void fnc()
+    {
+        Surediv.Visible = true;
+    }
+
+    /// <summary>
+    /// Method used for the ticked batch years and departments of the main lists.
+    /// </summary>
+    /// <param name="group">group gets the batch years joined by commas</param>
+    /// <param name="dept">dept gets the department codes joined by commas</param>
+    public void GetSelectedClass(ref string group, ref string dept)
+    {
+        LibClass.GetDepartment(cbl_BatchYear, ref group);
+        LibClass.GetDepartment(cbl_Department, ref dept);
+    }
+
+    /// <summary>
+    /// Method used for a pick list: Select All ticks or clears every item, an item change ticks
+    /// Select All only when all are ticked, and the box shows the ticked texts.
+    /// </summary>
+    private void pickList(CheckBox selectAll, CheckBoxList list, TextBox box, bool fromSelectAll)
+    {
+        bool all = list.Items.Count > 0;
+        foreach (System.Web.UI.WebControls.ListItem item in list.Items)
+        {
+            if (fromSelectAll)
+            {
+                item.Selected = selectAll.Checked;
+            }
+
+            all = all && item.Selected;
+        }
+
+        selectAll.Checked = all;
+        string texts = LibClass.Gettype(list);
+        box.Text = texts.Length > 0 ? texts : "--Select--";
+    }
+
+    /// <summary>
+    /// Method used for selecting Student or Staff in cblclg.
+    /// </summary>
+    private void selectMember(string member, object sender, EventArgs e)
+    {
+        foreach (System.Web.UI.WebControls.ListItem item in cblclg.Items)
+        {
+            item.Selected = item.Value == member;
+        }
+
+        cbllblclgSelectedIndexChanged(sender, e);
+    }
+
+    /// <summary>
+    /// Method used for showing the popups' alert.
+    /// </summary>
+    private void popAlert(string message)
+    {
+        divPopAlertNEW.Visible = true;
+        lblAlertMsgNEW.Text = message;
+    }
+
+    /// <summary>
+    /// Method used for binding the stored card settings of the chosen college into the grid.
+    /// </summary>
+    /// <returns>true when there is at least one</returns>
+    private bool bindCardSettings()
+    {
+        DataTable settings = LibClass.Search_CardSettings(LibClass.GetCollege(ddl_collegename), ddlLibrary.SelectedValue == "--Select Library--" ? "" : ddlLibrary.SelectedValue, ddlBookType.SelectedValue == "0" ? "" : ddlBookType.SelectedValue);
+        grdLibCardMas.DataKeyNames = new[] { "Setting Id" };
+        grdLibCardMas.DataSource = settings;
+        grdLibCardMas.DataBind();
+        bool found = settings.Rows.Count > 0;
+        divspread.Visible = found;
+        print.Visible = found;
+        chkGridSelectAll.Visible = found;
+        return found;
+    }
+
+    /// <summary>
+    /// Method used for the rows typed in a slab grid, keeping every row.
+    /// </summary>
+    private static DataTable slabRows(GridView grid, string[] columns)
+    {
+        DataTable rows = new DataTable();
+        foreach (string column in columns)
+        {
+            rows.Columns.Add(column);
+        }
+
+        foreach (GridViewRow row in grid.Rows)
+        {
+            rows.Rows.Add(Array.ConvertAll(columns, column => (object)((TextBox)row.FindControl("txt_" + column)).Text));
+        }
+
+        return rows;
+    }
+
+    /// <summary>
+    /// Method used for binding rows to a slab grid, with one empty row when none is given.
+    /// </summary>
+    private static void bindSlabRows(GridView grid, DataTable rows, string[] columns)
+    {
+        if (rows == null)
+        {
+            rows = slabRows(new GridView(), columns);
+            rows.Rows.Add(rows.NewRow());
+        }
+
+        grid.DataSource = rows;
+        grid.DataBind();
+    }
+
+    /// <summary>
+    /// Method used for the Day To / Renew To check of one slab row: refuses a To below its From.
+    /// </summary>
+    private void slabCheck(object sender, string from, string message)
+    {
+        TextBox to = (TextBox)sender;
+        decimal fromValue, toValue;
+        if (decimal.TryParse(((TextBox)to.NamingContainer.FindControl(from)).Text, out fromValue) && decimal.TryParse(to.Text, out toValue) && toValue < fromValue)
+        {
+            to.Text = string.Empty;
+            popAlert(message);
+        }
+    }
+
+    /// <summary>
+    /// Method used for storing the complete typed slabs of a popup's lists.
+    /// </summary>
+    private static void saveSlabs(bool renew, GridView grid, string[] columns, TextBox batch, TextBox dept, TextBox staffCategory)
+    {
+        foreach (DataRow row in slabRows(grid, columns).Rows)
+        {
+            decimal value;
+            if (Array.TrueForAll(row.ItemArray, cell => decimal.TryParse(cell.ToString(), out value)))
+            {
+                LibClass.Insert_Slab(renew, batch.Text, dept.Text, staffCategory.Text, row[0].ToString(), row[1].ToString(), row[2].ToString());
+            }
+        }
+    }
+
+    /// <summary>
+    /// Method used for removing the chosen row of a slab grid (else the last) and rebinding it.
+    /// </summary>
+    private static void deleteSlabRow(GridView grid, HiddenField chosen, string[] columns)
+    {
+        DataTable rows = slabRows(grid, columns);
+        int index;
+        if (!int.TryParse(chosen.Value, out index) || index < 0 || index >= rows.Rows.Count)
+        {
+            index = rows.Rows.Count - 1;
+        }
+
+        if (index >= 0)
+        {
+            rows.Rows.RemoveAt(index);
+        }
+
+        chosen.Value = string.Empty;
+        bindSlabRows(grid, rows, columns);
+    }
+
+    /// <summary>
+    /// The grid is rendered into the Excel download outside the form.
+    /// </summary>
+    public override void VerifyRenderingInServerForm(Control control)
+    {
+    }
+    #endregion
+
+    #region Handlers
+    private static readonly string[] fineColumns = { "DayFrom", "DayTo", "FineAmount" };
+    private static readonly string[] renewColumns = { "RenewFrom", "RenewTo", "RenewDays" };
+
+    protected void ddl_collegename_OnSelectedIndexChanged(object sender, EventArgs e)
+    {
+        bindCollegeLists();
+        btnAddCardCatogery.Visible = true;
+        btnDeleteCardCatogery.Visible = true;
+    }
+
+    protected void rbStudent_OnCheckedChanged(object sender, EventArgs e) { selectMember("Student", sender, e); }
+
+    protected void rbStaff_OnCheckedChanged(object sender, EventArgs e) { selectMember("Staff", sender, e); }
+
+    protected void cb_BatchYear_checkedchange(object sender, EventArgs e) { pickList(cb_BatchYear, cbl_BatchYear, txt_BatchYear, true); }
+
+    protected void cbl_BatchYear_SelectedIndexChanged(object sender, EventArgs e) { pickList(cb_BatchYear, cbl_BatchYear, txt_BatchYear, false); }
+
+    protected void cb_Department_checkedchange(object sender, EventArgs e) { pickList(cb_Department, cbl_Department, txt_Department, true); }
+
+    protected void cbl_Department_SelectedIndexChanged(object sender, EventArgs e) { pickList(cb_Department, cbl_Department, txt_Department, false); }
+
+    protected void cb_StaffCatogery_checkedchange(object sender, EventArgs e) { pickList(cb_StaffCatogery, cbl_StaffCatogery, txt_StaffCatogery, true); }
+
+    protected void cbl_StaffCatogery_SelectedIndexChanged(object sender, EventArgs e) { pickList(cb_StaffCatogery, cbl_StaffCatogery, txt_StaffCatogery, false); }
+
+    protected void cb_StaffType_checkedchange(object sender, EventArgs e) { pickList(cb_StaffType, cbl_StaffType, txt_StaffType, true); }
+
+    protected void cbl_StaffType_SelectedIndexChanged(object sender, EventArgs e) { pickList(cb_StaffType, cbl_StaffType, txt_StaffType, false); }
+
+    protected void cb_BatchYearNEW_checkedchange(object sender, EventArgs e) { pickList(cb_BatchYearNEW, cbl_BatchYearNEW, txt_BatchYearNEW, true); }
+
+    protected void cbl_BatchYearNEW_SelectedIndexChanged(object sender, EventArgs e) { pickList(cb_BatchYearNEW, cbl_BatchYearNEW, txt_BatchYearNEW, false); }
+
+    protected void cb_DepartmentNEW_checkedchange(object sender, EventArgs e) { pickList(cb_DepartmentNEW, cbl_DepartmentNEW, txt_DepartmentNEW, true); }
+
+    protected void cbl_DepartmentNEW_SelectedIndexChanged(object sender, EventArgs e) { pickList(cb_DepartmentNEW, cbl_DepartmentNEW, txt_DepartmentNEW, false); }
+
+    protected void cb_StaffCatogeryNEW_checkedchange(object sender, EventArgs e) { pickList(cb_StaffCatogeryNEW, cbl_StaffCatogeryNEW, txt_StaffCatogeryNEW, true); }
+
+    protected void cbl_StaffCatogeryNEW_SelectedIndexChanged(object sender, EventArgs e) { pickList(cb_StaffCatogeryNEW, cbl_StaffCatogeryNEW, txt_StaffCatogeryNEW, false); }
+
+    protected void cb_BatchYearFine_checkedchange(object sender, EventArgs e) { pickList(cb_BatchYearFine, cbl_BatchYearFine, txt_BatchYearFine, true); }
+
+    protected void cbl_BatchYearFine_SelectedIndexChanged(object sender, EventArgs e) { pickList(cb_BatchYearFine, cbl_BatchYearFine, txt_BatchYearFine, false); }
+
+    protected void cb_DepartmentFine_checkedchange(object sender, EventArgs e) { pickList(cb_DepartmentFine, cbl_DepartmentFine, txt_DepartmentFine, true); }
+
+    protected void cbl_DepartmentFine_SelectedIndexChanged(object sender, EventArgs e) { pickList(cb_DepartmentFine, cbl_DepartmentFine, txt_DepartmentFine, false); }
+
+    protected void cb_StaffCatogeryFine_checkedchange(object sender, EventArgs e) { pickList(cb_StaffCatogeryFine, cbl_StaffCatogeryFine, txt_StaffCatogeryFine, true); }
+
+    protected void cbl_StaffCatogeryFine_SelectedIndexChanged(object sender, EventArgs e) { pickList(cb_StaffCatogeryFine, cbl_StaffCatogeryFine, txt_StaffCatogeryFine, false); }
+
+    protected void cb_BookBank_OnCheckedChanged(object sender, EventArgs e)
+    {
+        ddl_BookBank.Enabled = cb_BookBank.Checked;
+    }
+
+    protected void btnAddCardCatogery_OnClick(object sender, EventArgs e)
+    {
+        txt_CardCatogery.Text = string.Empty;
+        lblErrNewCardCatoger.Text = string.Empty;
+        PNewCardCatogery.Visible = true;
+        DivCard.Visible = true;
+    }
+
+    protected void btn_NewCardCatogerySave_Click(object sender, EventArgs e)
+    {
+        string name = txt_CardCatogery.Text.Trim();
+        if (name.Length == 0)
+        {
+            lblErrNewCardCatoger.Text = "Please Enter the Card Catogery";
+            return;
+        }
+
+        string clg_code = LibClass.GetCollege(ddl_collegename);
+        if (LibClass.Insert_CardCategory(clg_code, name) == 0)
+        {
+            lblErrNewCardCatoger.Text = "Card Catogery already exists";
+            return;
+        }
+
+        keepFirstItem(ddl_CardCatogery);
+        LibClass.BindCardCategory(ddl_CardCatogery, clg_code);
+        ddl_CardCatogery.ClearSelection();
+        ddl_CardCatogery.Items.FindByText(name).Selected = true;
+        btn_NewCardcatogeryExit_Click(sender, e);
+    }
+
+    protected void btn_NewCardcatogeryExit_Click(object sender, EventArgs e)
+    {
+        PNewCardCatogery.Visible = false;
+        DivCard.Visible = false;
+    }
+
+    protected void btnDeleteCardCatogery_OnClick(object sender, EventArgs e)
+    {
+        if (ddl_CardCatogery.SelectedValue == "0")
+        {
+            divValidation.Visible = true;
+            lblmsgalert.Text = "Please select the Card Catogery";
+            return;
+        }
+
+        LibClass.Delete_CardCategory(ddl_CardCatogery.SelectedValue);
+        keepFirstItem(ddl_CardCatogery);
+        LibClass.BindCardCategory(ddl_CardCatogery, LibClass.GetCollege(ddl_collegename));
+    }
+
+    protected void btn_errorclose_Click(object sender, ImageClickEventArgs e)
+    {
+        imgdiv2.Visible = false;
+    }
+
+    protected void btnPopAlertClose_Click(object sender, ImageClickEventArgs e)
+    {
+        divPopAlertNEW.Visible = false;
+    }
+
+    protected void btnSure_yes_Click(object sender, EventArgs e)
+    {
+        Surediv.Visible = false;
+        btnGenerateCardOnClick(sender, e);
+    }
+
+    protected void btnSure_no_Click(object sender, EventArgs e)
+    {
+        Surediv.Visible = false;
+    }
+
+    protected void btn_MainGo_OnClick(object sender, ImageClickEventArgs e)
+    {
+        if (!bindCardSettings())
+        {
+            divValidation.Visible = true;
+            lblmsgalert.Text = "No Records Found";
+        }
+    }
+
+    protected void grdLibCardMas_OnRowCreated(object sender, GridViewRowEventArgs e)
+    {
+        if (e.Row.RowType == DataControlRowType.DataRow)
+        {
+            // Each data cell but the tick box selects its row and says which cell was clicked.
+            for (int i = 1; i < e.Row.Cells.Count; i++)
+            {
+                e.Row.Cells[i].Attributes["onclick"] = "document.getElementById('" + SelectedGridCellIndex.ClientID + "').value='" + i + "';" + Page.ClientScript.GetPostBackEventReference(grdLibCardMas, "Select$" + e.Row.RowIndex);
+            }
+        }
+    }
+
+    protected void grdLibCardMas_RowDataBound(object sender, GridViewRowEventArgs e)
+    {
+        // The setting's key (first generated column) stays out of sight; DataKeys hold it.
+        if (e.Row.Cells.Count > 1)
+        {
+            e.Row.Cells[1].Visible = false;
+        }
+    }
+
+    protected void grdLibCardMas_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        DataRow setting = LibClass.Search_CardSetting(grdLibCardMas.SelectedDataKey.Value.ToString());
+        RbPerWeek.Checked = setting["fine_type"].ToString() == "FinePerWeek";
+        RbPerDay.Checked = !RbPerWeek.Checked;
+        txt_CellClickFine.Text = setting["fine"].ToString();
+        txt_NoDaysCell.Text = setting["no_of_days"].ToString();
+        txt_NoDayRef.Text = setting["no_of_days_ref"].ToString();
+        DivCellClick.Visible = true;
+    }
+
+    protected void chkCellFine_OnCheckedChanged(object sender, EventArgs e)
+    {
+        RbPerDay.Enabled = chkCellFine.Checked;
+        RbPerWeek.Enabled = chkCellFine.Checked;
+        txt_CellClickFine.Enabled = chkCellFine.Checked;
+    }
+
+    protected void chkCellNoOfDays_OnCheckedChanged(object sender, EventArgs e)
+    {
+        txt_NoDaysCell.Enabled = chkCellNoOfDays.Checked;
+        txt_NoDayRef.Enabled = chkCellNoOfDays.Checked;
+    }
+
+    protected void RbPerDay_OnCheckedChanged(object sender, EventArgs e)
+    {
+        RbPerWeek.Checked = !RbPerDay.Checked;
+    }
+
+    protected void RbPerWeek_OnCheckedChanged(object sender, EventArgs e)
+    {
+        RbPerDay.Checked = !RbPerWeek.Checked;
+    }
+
+    protected void BtnCellClikOk_OnClick(object sender, ImageClickEventArgs e)
+    {
+        LibClass.Update_CardSetting(grdLibCardMas.SelectedDataKey.Value.ToString(), RbPerWeek.Checked ? "FinePerWeek" : "FinePerDay", txt_CellClickFine.Text, txt_NoDaysCell.Text, txt_NoDayRef.Text);
+        bindCardSettings();
+        BtnCellClikExit_OnClick(sender, e);
+    }
+
+    protected void BtnCellClikExit_OnClick(object sender, ImageClickEventArgs e)
+    {
+        DivCellClick.Visible = false;
+    }
+
+    protected void btnExcel_Click(object sender, ImageClickEventArgs e)
+    {
+        string name = txtexcelname.Text.Trim();
+        if (name.Length == 0)
+        {
+            lblvalidation1.Visible = true;
+            lblvalidation1.Text = "Please Enter Your Report Name";
+            return;
+        }
+
+        lblvalidation1.Visible = false;
+        StringWriter sw = new StringWriter();
+        grdLibCardMas.RenderControl(new HtmlTextWriter(sw));
+        Response.Clear();
+        Response.ContentType = "application/vnd.ms-excel";
+        Response.AddHeader("Content-Disposition", "attachment;filename=" + name + ".xls");
+        Response.Write(sw.ToString());
+        Response.End();
+    }
+
+    protected void btnprintmaster_Click(object sender, ImageClickEventArgs e)
+    {
+        Printcontrolhed2.PrintGrid(grdLibCardMas, labelcollegename, "Library Card Master");
+    }
+
+    protected void btndelete_Click(object sender, ImageClickEventArgs e)
+    {
+        foreach (GridViewRow row in grdLibCardMas.Rows)
+        {
+            if (((CheckBox)row.FindControl("selectchk")).Checked)
+            {
+                SureDivDelete.Visible = true;
+                return;
+            }
+        }
+
+        divValidation.Visible = true;
+        lblmsgalert.Text = "Please select any record";
+    }
+
+    protected void btn_DeleteYes_Click(object sender, ImageClickEventArgs e)
+    {
+        foreach (GridViewRow row in grdLibCardMas.Rows)
+        {
+            if (((CheckBox)row.FindControl("selectchk")).Checked)
+            {
+                LibClass.Delete_CardSetting(grdLibCardMas.DataKeys[row.RowIndex].Value.ToString());
+            }
+        }
+
+        SureDivDelete.Visible = false;
+        bindCardSettings();
+    }
+
+    protected void btn_DeleteNo_Click(object sender, ImageClickEventArgs e)
+    {
+        SureDivDelete.Visible = false;
+    }
+
+    protected void cb_FinePerWeek_CheckedChanged(object sender, EventArgs e)
+    {
+        popwindow.Visible = cb_FinePerWeek.Checked;
+    }
+
+    protected void btn_FineGoClick_OnClick(object sender, ImageClickEventArgs e)
+    {
+        grdFine.DataSource = LibClass.Search_Slabs(false, txt_BatchYearFine.Text, txt_DepartmentFine.Text, txt_StaffCatogeryFine.Text);
+        grdFine.DataBind();
+        DivFine.Visible = true;
+        bindSlabRows(grdAddFine, null, fineColumns);
+        DivAddFine.Visible = true;
+        btnAddRow.Visible = true;
+        btnDeleteRow.Visible = true;
+    }
+
+    protected void btnAddRow_OnClick(object sender, ImageClickEventArgs e)
+    {
+        DataTable rows = slabRows(grdAddFine, fineColumns);
+        rows.Rows.Add(rows.NewRow());
+        bindSlabRows(grdAddFine, rows, fineColumns);
+    }
+
+    protected void btnDeleteRow_OnClick(object sender, ImageClickEventArgs e)
+    {
+        deleteSlabRow(grdAddFine, HdnSelectedRowIndex, fineColumns);
+    }
+
+    protected void GvUsersRowDataBound(object sender, GridViewRowEventArgs e)
+    {
+        if (e.Row.RowType == DataControlRowType.DataRow)
+        {
+            e.Row.Attributes["onclick"] = "document.getElementById('" + HdnSelectedRowIndex.ClientID + "').value='" + e.Row.RowIndex + "';";
+        }
+    }
+
+    protected void textboxValidation(object sender, EventArgs e)
+    {
+        slabCheck(sender, "txt_DayFrom", "Day To must not be less than Day From");
+    }
+
+    protected void btnFineSave_OnClick(object sender, ImageClickEventArgs e)
+    {
+        saveSlabs(false, grdAddFine, fineColumns, txt_BatchYearFine, txt_DepartmentFine, txt_StaffCatogeryFine);
+        btn_FineGoClick_OnClick(sender, e);
+    }
+
+    protected void btnFineClose_OnClick(object sender, ImageClickEventArgs e)
+    {
+        popwindow.Visible = false;
+    }
+
+    protected void imagebtnpopclose_Click(object sender, ImageClickEventArgs e)
+    {
+        popwindow.Visible = false;
+    }
+
+    protected void btn_RenewalGoClick_OnClick(object sender, ImageClickEventArgs e)
+    {
+        GrdRenew.DataSource = LibClass.Search_Slabs(true, txt_BatchYearNEW.Text, txt_DepartmentNEW.Text, txt_StaffCatogeryNEW.Text);
+        GrdRenew.DataBind();
+        DivRenew.Visible = true;
+        bindSlabRows(GrdAddRenew, null, renewColumns);
+        DivAddRenew.Visible = true;
+        btnRenewalAddRow.Visible = true;
+        btnRenewalDelRow.Visible = true;
+    }
+
+    protected void btnRenewAddRow_OnClick(object sender, ImageClickEventArgs e)
+    {
+        DataTable rows = slabRows(GrdAddRenew, renewColumns);
+        rows.Rows.Add(rows.NewRow());
+        bindSlabRows(GrdAddRenew, rows, renewColumns);
+    }
+
+    protected void btnRenewDeleteRow_OnClick(object sender, ImageClickEventArgs e)
+    {
+        deleteSlabRow(GrdAddRenew, HiddenFieldRenew, renewColumns);
+    }
+
+    protected void GrdAddRenew_RowDataBound(object sender, GridViewRowEventArgs e)
+    {
+        if (e.Row.RowType == DataControlRowType.DataRow)
+        {
+            e.Row.Attributes["onclick"] = "document.getElementById('" + HiddenFieldRenew.ClientID + "').value='" + e.Row.RowIndex + "';";
+        }
+    }
+
+    protected void textboxValidationRenew(object sender, EventArgs e)
+    {
+        slabCheck(sender, "txt_RenewFrom", "Renewal To must not be less than Renewal From");
+    }
+
+    protected void btnRenewalSave_OnClick(object sender, ImageClickEventArgs e)
+    {
+        saveSlabs(true, GrdAddRenew, renewColumns, txt_BatchYearNEW, txt_DepartmentNEW, txt_StaffCatogeryNEW);
+        btn_RenewalGoClick_OnClick(sender, e);
+    }
+
+    protected void btnRenewalClose_OnClick(object sender, ImageClickEventArgs e)
+    {
+        PSetRenewal.Visible = false;
+    }
+
+    protected void imagebtnRenewpopclose_Click(object sender, ImageClickEventArgs e)
+    {
+        PSetRenewal.Visible = false;
     }
     #endregion
 }

@@ -8,7 +8,6 @@ namespace ASP {
     /// <remarks>
     /// Auto-generated class.
     /// </remarks>
-    [global::System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
     public partial class librarymod_library_card_master_aspx : global::LibraryMod_Library_Card_Master, global::System.Web.IHttpHandler {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -309,8 +309,56 @@ namespace ASP
                 cell,
                 "\r\n                                ",
                 __BuildControllnkbtn_SetRenewal(),
+                "\r\n                                ",
+                __BuildControlbtn_generate(),
+                __BuildControlcblclg(),
                 "\r\n                            ");
             return cell;
+        }
+
+        private Button __BuildControlbtn_generate()
+        {
+            Button button = new Button();
+            btn_generate = button;
+            button.ID = "btn_generate";
+            // btn_generate_Click and NavigateTags test this text.
+            button.Text = "Card Generate";
+            button.CssClass = " textbox textbox1 btn1 ";
+            button.Click += this.btn_generate_Click;
+            return button;
+        }
+
+        private CheckBoxList __BuildControlcblclg()
+        {
+            CheckBoxList checkBoxList = new CheckBoxList();
+            cblclg = checkBoxList;
+            checkBoxList.ID = "cblclg";
+            // Not shown: rbStudent and rbStaff select its item, so the code-behind's checks read one
+            // state. btn_generate_Click reads the items by position: Staff first, then Student.
+            checkBoxList.Visible = false;
+            checkBoxList.Items.Add(new ListItem("Staff"));
+            checkBoxList.Items.Add(new ListItem("Student"));
+            return checkBoxList;
+        }
+
+        private Label __BuildControlRangeLabel(string id, string text)
+        {
+            Label label = new Label();
+            label.ID = id;
+            label.Text = text;
+            label.Attributes["Style"] = "margin-left: 8px;";
+            return label;
+        }
+
+        private TextBox __BuildControlRangeBox(string id)
+        {
+            TextBox textBox = new TextBox();
+            textBox.ID = id;
+            textBox.Width = Unit.Pixel(40);
+            textBox.Height = Unit.Pixel(16);
+            textBox.CssClass = "textbox txtheight2";
+            textBox.Attributes["Style"] = "margin-left: 8px;";
+            return textBox;
         }
 
         private ImageButton __BuildControlbtn_GenerateCard()
@@ -331,6 +379,12 @@ namespace ASP
                 container,
                 "\r\n                                        ",
                 __BuildControlbtn_GenerateCard(),
+                // The card range: labels until the cards are numbered, then the two boxes.
+                lblFrom = __BuildControlRangeLabel("lblFrom", ""),
+                lbldash = __BuildControlRangeLabel("lbldash", "-"),
+                lblTo = __BuildControlRangeLabel("lblTo", ""),
+                tranLibno = __BuildControlRangeBox("tranLibno"),
+                tolibno = __BuildControlRangeBox("tolibno"),
                 "\r\n                                    ");
         }
 

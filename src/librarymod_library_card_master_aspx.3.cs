@@ -13,9 +13,7 @@ namespace ASP {
     using System.Web.UI.WebControls.WebParts;
     using System.Xml.Xsl;
     using System.Web.UI.DataVisualization.Charting;
-    using FarPoint.Web.Spread;
     using AjaxControlToolkit;
-    using InfoSoftGlobal;
     using System.Web.Configuration;
 
 

@@ -9,9 +9,6 @@ namespace ASP {
     using System.Drawing;
     using System.Net.Mail;
     using System.Web.UI.WebControls.Expressions;
-    using FarPoint.Web.Spread;
-    using FarPoint.Web.Spread.Model;
-    using InfoSoftGlobal;
     using System.Data.SqlClient;
     using System.Web.Configuration;
 

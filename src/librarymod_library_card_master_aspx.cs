@@ -19,7 +19,6 @@ namespace ASP {
     using System.Web.UI.WebControls;
     using System.Web.UI.WebControls.WebParts;
     using AjaxControlToolkit;
-    using FarPoint.Web.Spread;
     
     
     [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]

@@ -1,0 +1,145 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Net.Http;
+using System.Text;
+using AngleSharp.Dom;
+using AngleSharp.Html.Parser;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace LibraryCardMaster.Tests
+{
+    /// <summary>
+    /// A browser's view of the running site (scripts/site.sh, on a fresh database for each test):
+    /// it posts the page's form back as the browser does and reads what comes back.
+    /// </summary>
+    public class Site
+    {
+        public const string Url = "http://127.0.0.1:8080/LibraryMod/Library_Card_Master.aspx";
+        private static readonly HttpClient Http = new HttpClient();
+        private static readonly string Root = Path.GetFullPath(Path.Combine(AppContext.BaseDirectory, "../../../../.."));
+
+        public IDocument Page { get; private set; }
+        public HttpResponseMessage Response { get; private set; }
+        public byte[] Body { get; private set; }
+
+        /// <summary>A fresh database, then the page as first requested.</summary>
+        public Site()
+        {
+            Run("bash", "scripts/db.sh");
+            Read(Http.GetAsync(Url).Result);
+        }
+
+        /// <summary>Runs a command in the project's root and returns what it printed.</summary>
+        public static string Run(string command, string arguments)
+        {
+            ProcessStartInfo start = new ProcessStartInfo(command, arguments) { WorkingDirectory = Root, RedirectStandardOutput = true };
+            using (Process process = Process.Start(start))
+            {
+                string output = process.StandardOutput.ReadToEnd();
+                process.WaitForExit();
+                Assert.Equal(0, process.ExitCode);
+                return output.Trim();
+            }
+        }
+
+        /// <summary>One query's result from the site's database, rows by line, columns by tab.</summary>
+        public static string Sql(string query)
+        {
+            return Run("mysql", "-N -B librarycard -e \"" + query + "\"");
+        }
+
+        /// <summary>The element of a server control, by the control's ID.</summary>
+        public IElement this[string id]
+        {
+            get { return Page.QuerySelector("[id$='_" + id + "']"); }
+        }
+
+        public string Text(string id)
+        {
+            IElement element = this[id];
+            return element == null ? null : element.TagName == "INPUT" ? element.GetAttribute("value") : element.TextContent.Trim();
+        }
+
+        public string[] Options(string id)
+        {
+            return this[id].QuerySelectorAll("option, label").Select(option => option.TextContent.Trim()).ToArray();
+        }
+
+        /// <summary>
+        /// Posts the form back: fields keep their values but for those in set (a null value unticks a
+        /// box); target names the control that posts (a link, a box, a list) or the button clicked.
+        /// </summary>
+        public Site Post(string target, params (string Name, string Value)[] set)
+        {
+            List<KeyValuePair<string, string>> fields = new List<KeyValuePair<string, string>>();
+            foreach (IElement field in Page.QuerySelectorAll("form input[name], form select[name], form textarea[name]"))
+            {
+                string type = (field.GetAttribute("type") ?? "text").ToLowerInvariant();
+                if (field.HasAttribute("disabled") || type == "submit" || type == "image" || type == "button" ||
+                    ((type == "checkbox" || type == "radio") && !field.HasAttribute("checked")))
+                {
+                    continue;
+                }
+
+                string value = field.TagName == "SELECT"
+                    ? (field.QuerySelector("option[selected]") ?? field.QuerySelector("option"))?.GetAttribute("value")
+                    : field.TagName == "TEXTAREA" ? field.TextContent : field.GetAttribute("value") ?? "on";
+                fields.Add(new KeyValuePair<string, string>(field.GetAttribute("name"), value ?? ""));
+            }
+
+            foreach ((string name, string value) in set)
+            {
+                string full = FullName(name);
+                fields.RemoveAll(f => f.Key == full);
+                if (value != null)
+                {
+                    fields.Add(new KeyValuePair<string, string>(full, value));
+                }
+            }
+
+            fields.RemoveAll(f => f.Key == "__EVENTTARGET");
+            IElement control = target == null ? null : this[target.Replace("$", "_")];
+            string kind = control?.GetAttribute("type");
+            if (kind == "image")
+            {
+                fields.Add(new KeyValuePair<string, string>(control.GetAttribute("name") + ".x", "5"));
+                fields.Add(new KeyValuePair<string, string>(control.GetAttribute("name") + ".y", "5"));
+            }
+            else if (kind == "submit")
+            {
+                fields.Add(new KeyValuePair<string, string>(control.GetAttribute("name"), control.GetAttribute("value")));
+            }
+            else if (target != null)
+            {
+                fields.Add(new KeyValuePair<string, string>("__EVENTTARGET", FullName(target)));
+            }
+
+            Read(Http.PostAsync(Url, new FormUrlEncodedContent(fields)).Result);
+            return this;
+        }
+
+        /// <summary>The form name of a control given by its ID (or ID$item).</summary>
+        private string FullName(string name)
+        {
+            IElement named = Page.QuerySelectorAll("[name]").FirstOrDefault(e => e.GetAttribute("name").EndsWith("$" + name));
+            return named != null ? named.GetAttribute("name") : "ctl00$MainContent$" + name;
+        }
+
+        private void Read(HttpResponseMessage response)
+        {
+            Response = response;
+            Body = response.Content.ReadAsByteArrayAsync().Result;
+            Assert.Equal(200, (int)response.StatusCode);
+            if (response.Content.Headers.ContentType?.MediaType == "text/html")
+            {
+                Page = new HtmlParser().ParseDocument(Encoding.UTF8.GetString(Body));
+                Assert.DoesNotContain("Server Error", Page.Title ?? "");
+            }
+        }
+    }
+}
