@@ -18,7 +18,7 @@ start() {
   echo $! > $run/mono.pid
   nginx -c $run/nginx.conf -p $run
   for i in $(seq 60); do
-    curl -s -o /dev/null http://127.0.0.1:8080/LibraryMod/LibraryMaster.master && return 0
+    [ "$(curl -s -o /dev/null -w '%{http_code}' http://127.0.0.1:8080/LibraryMod/Library_Card_Master.aspx)" = 200 ] && return 0
     sleep 1
   done
   echo "the site did not start; see $run/mono.log" >&2
