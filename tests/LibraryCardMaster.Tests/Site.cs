@@ -34,6 +34,13 @@ namespace LibraryCardMaster.Tests
             Read(Http.GetAsync(Url).Result);
         }
 
+        /// <summary>The page requested anew, as a reload does.</summary>
+        public Site Reload()
+        {
+            Read(Http.GetAsync(Url).Result);
+            return this;
+        }
+
         /// <summary>Runs a command in the project's root and returns what it printed.</summary>
         public static string Run(string command, string arguments)
         {
