@@ -235,6 +235,9 @@ namespace ASP
             TextBox textBox = new TextBox();
             txt_FinePerWeek = textBox;
             textBox.ID = "txt_FinePerWeek";
+            // Starts locked: the FinePerWeek link unlocks it, and while it is open the setting saves
+            // as FinePerWeek and the renewal count stays locked.
+            textBox.Enabled = false;
             textBox.Width = Unit.Pixel(40);
             textBox.Height = Unit.Pixel(16);
             textBox.CssClass = "textbox txtheight2";

@@ -95,7 +95,7 @@ namespace LibraryCardMaster.Tests
 
                 string value = field.TagName == "SELECT"
                     ? (field.QuerySelector("option[selected]") ?? field.QuerySelector("option"))?.GetAttribute("value")
-                    : field.TagName == "TEXTAREA" ? field.TextContent : field.GetAttribute("value") ?? "on";
+                    : field.TagName == "TEXTAREA" ? field.TextContent : field.GetAttribute("value") ?? (type == "checkbox" || type == "radio" ? "on" : "");
                 fields.Add(new KeyValuePair<string, string>(field.GetAttribute("name"), value ?? ""));
             }
 
