@@ -2,9 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
+using System.IO.Compression;
 using System.Linq;
 using System.Net.Http;
 using System.Text;
+using System.Text.RegularExpressions;
 using AngleSharp.Dom;
 using AngleSharp.Html.Parser;
 using Xunit;
@@ -128,6 +130,31 @@ namespace LibraryCardMaster.Tests
 
             Read(Http.PostAsync(Url, new FormUrlEncodedContent(fields)).Result);
             return this;
+        }
+
+        /// <summary>The text shown by a PDF download: its content streams inflated, the strings they show.</summary>
+        public string PdfText()
+        {
+            StringBuilder text = new StringBuilder();
+            foreach (Match stream in Regex.Matches(Encoding.Latin1.GetString(Body), @"stream\r?\n(.*?)endstream", RegexOptions.Singleline))
+            {
+                try
+                {
+                    using (ZLibStream inflate = new ZLibStream(new MemoryStream(Encoding.Latin1.GetBytes(stream.Groups[1].Value)), CompressionMode.Decompress))
+                    using (StreamReader reader = new StreamReader(inflate, Encoding.Latin1))
+                    {
+                        foreach (Match shown in Regex.Matches(reader.ReadToEnd(), @"\((.*?)\)\s*Tj"))
+                        {
+                            text.Append(shown.Groups[1].Value).Append(' ');
+                        }
+                    }
+                }
+                catch (InvalidDataException)
+                {
+                }
+            }
+
+            return text.ToString();
         }
 
         /// <summary>The form name of a control given by its ID (or ID$item).</summary>
