@@ -160,7 +160,7 @@ namespace LibraryCardMaster.Tests
         /// <summary>The form name of a control given by its ID (or ID$item).</summary>
         private string FullName(string name)
         {
-            IElement named = Page.QuerySelectorAll("[name]").FirstOrDefault(e => e.GetAttribute("name").EndsWith("$" + name));
+            IElement named = Page.QuerySelectorAll("[name]").FirstOrDefault(e => e.GetAttribute("name") == name || e.GetAttribute("name").EndsWith("$" + name));
             return named != null ? named.GetAttribute("name") : "ctl00$MainContent$" + name;
         }
 
