@@ -95,6 +95,7 @@ public partial class LibraryMod_Library_Card_Master : System.Web.UI.Page
         // from view state, so changes made by the click handlers persist.
         // The PDF download needs a full postback, though its button sits in an UpdatePanel.
         ScriptManager1.RegisterPostBackControl(btn_GenerateCard);
+        conditionalInnerPanels(this, false);
         if (!IsPostBack)
         {
             this.btnAddCardCatogery.Visible = false;
@@ -1450,6 +1451,25 @@ public partial class LibraryMod_Library_Card_Master : System.Web.UI.Page
 
         chosen.Value = string.Empty;
         bindSlabRows(grid, rows, columns);
+    }
+
+    /// <summary>
+    /// Mono lists an UpdatePanel refreshed inside a refreshed UpdatePanel among the panels to refresh
+    /// too, and the browser's script stops when that inner panel was hidden before (a popup just
+    /// shown): inner panels are refreshed with their parent only.
+    /// </summary>
+    private static void conditionalInnerPanels(Control control, bool inPanel)
+    {
+        foreach (Control child in control.Controls)
+        {
+            UpdatePanel panel = child as UpdatePanel;
+            if (panel != null && inPanel)
+            {
+                panel.UpdateMode = UpdatePanelUpdateMode.Conditional;
+            }
+
+            conditionalInnerPanels(child, inPanel || panel != null);
+        }
     }
 
     /// <summary>

@@ -19,7 +19,7 @@ namespace LibraryCardMaster.Tests
 
         internal static Site SavedStudentSetting()
         {
-            Site site = StudentSetting().Post("lnkbtn_SetRenewal", ("txt_NoofCards", "5"), ("txt_NoofDays", "14"), ("txt_NoofRenewalCount", "2"));
+            Site site = StudentSetting().Post("lnkbtn_SetRenewal", ("txt_NoofCards", "5"), ("txt_NoofDaysReferal", "14"), ("txt_NoofRenewalCount", "2"));
             Assert.Null(site["imgdiv2"]);
             return site;
         }
@@ -29,7 +29,7 @@ namespace LibraryCardMaster.Tests
         {
             Site site = SavedStudentSetting();
             Assert.Equal("Student\tL13A\tGeneral\tPhysics\t2025\tFinePerDay\t5\t14\t2",
-                Site.Sql("SELECT member_type, lib_code, book_type, department, batch_year, fine_type, no_of_cards, no_of_days, renewal_count FROM lib_card_setting"));
+                Site.Sql("SELECT member_type, lib_code, book_type, department, batch_year, fine_type, no_of_cards, no_of_days_ref, renewal_count FROM lib_card_setting"));
             Assert.True(site["txt_NoofDays"].HasAttribute("disabled"));
             Assert.Equal("Card Generate", site.Text("lnkbtn_SetRenewal"));
         }
@@ -37,7 +37,7 @@ namespace LibraryCardMaster.Tests
         [Fact]
         public void CardGenerateButtonSavesTheSettingToo()
         {
-            Site site = StudentSetting().Post("btn_generate", ("txt_NoofCards", "4"), ("txt_NoofDays", "10"), ("txt_NoofRenewalCount", "1"));
+            Site site = StudentSetting().Post("btn_generate", ("txt_NoofCards", "4"), ("txt_NoofDaysReferal", "10"), ("txt_NoofRenewalCount", "1"));
             Assert.Equal("FinePerDay\t4", Site.Sql("SELECT fine_type, no_of_cards FROM lib_card_setting"));
             Assert.Null(site["btn_generate"]);
         }
@@ -48,11 +48,11 @@ namespace LibraryCardMaster.Tests
             Site site = StudentSetting().Post("lnkbtn_FinePerWeek");
             Assert.False(site["txt_FinePerWeek"].HasAttribute("disabled"));
 
-            site.Post("lnkbtn_SetRenewal", ("txt_NoofCards", "5"), ("txt_NoofDays", "7"));
+            site.Post("lnkbtn_SetRenewal", ("txt_NoofCards", "5"), ("txt_NoofDaysReferal", "7"));
             Assert.Equal("Please Enter the Fine Amount", site.Text("lbl_alert"));
             Assert.Equal("", Site.Sql("SELECT * FROM lib_card_setting"));
 
-            site.Post("lnkbtn_SetRenewal", ("txt_NoofCards", "5"), ("txt_NoofDays", "7"), ("txt_FinePerWeek", "3"));
+            site.Post("lnkbtn_SetRenewal", ("txt_NoofCards", "5"), ("txt_NoofDaysReferal", "7"), ("txt_FinePerWeek", "3"));
             Assert.Equal("FinePerWeek\t3\t5", Site.Sql("SELECT fine_type, fine, no_of_cards FROM lib_card_setting"));
             Assert.Equal("Set Renewal", site.Text("lnkbtn_SetRenewal"));
         }
@@ -84,7 +84,7 @@ namespace LibraryCardMaster.Tests
             Site site = new Site().Post("lnkbtn_SetRenewal").Post("lnkbtn_SetRenewal");
             Assert.Equal("Please select Book Type, Library, Student or Staff, No Of Cards", site.Text("lbl_alert"));
 
-            site = StudentSetting().Post("lnkbtn_SetRenewal", ("txt_NoofCards", "5"), ("txt_NoofDays", "14"));
+            site = StudentSetting().Post("lnkbtn_SetRenewal", ("txt_NoofCards", "5"), ("txt_NoofDaysReferal", "14"));
             Assert.Equal("Enter the Renewal Count", site.Text("lbl_alert"));
             Assert.Equal("", Site.Sql("SELECT * FROM lib_card_setting"));
         }

@@ -104,6 +104,7 @@ namespace LibraryCardMaster.Tests
             foreach ((string name, string value) in set)
             {
                 string full = FullName(name);
+                Assert.False(Page.QuerySelector("[name='" + full + "']")?.HasAttribute("disabled") ?? false, full + " is disabled: a browser would not post it");
                 fields.RemoveAll(f => f.Key == full);
                 if (value != null)
                 {
@@ -130,6 +131,23 @@ namespace LibraryCardMaster.Tests
 
             Read(Http.PostAsync(Url, new FormUrlEncodedContent(fields)).Result);
             return this;
+        }
+
+        /// <summary>
+        /// Posts as the browser's script does for a control in an UpdatePanel (a partial postback) and
+        /// returns the delta it answers; the page itself stays as it was.
+        /// </summary>
+        public string PostPartial(string panel, string target)
+        {
+            List<KeyValuePair<string, string>> fields = Page.QuerySelectorAll("input[type=hidden]")
+                .Where(field => field.GetAttribute("name") != "__EVENTTARGET")
+                .Select(field => new KeyValuePair<string, string>(field.GetAttribute("name"), field.GetAttribute("value") ?? "")).ToList();
+            fields.Add(new KeyValuePair<string, string>("__EVENTTARGET", FullName(target)));
+            fields.Add(new KeyValuePair<string, string>("__ASYNCPOST", "true"));
+            fields.Add(new KeyValuePair<string, string>(FullName("ScriptManager1"), FullName(panel) + "|" + FullName(target)));
+            HttpRequestMessage request = new HttpRequestMessage(HttpMethod.Post, Url) { Content = new FormUrlEncodedContent(fields) };
+            request.Headers.Add("X-MicrosoftAjax", "Delta=true");
+            return Http.SendAsync(request).Result.Content.ReadAsStringAsync().Result;
         }
 
         /// <summary>The text shown by a PDF download: its content streams inflated, the strings they show.</summary>

@@ -89,6 +89,17 @@ namespace LibraryCardMaster.Tests
             Assert.Equal(new[] { "6,10,5" }, Typed(site, popup));
         }
 
+        [Fact]
+        public void SetRenewalOpensTheRenewalPopupInAPartialPostback()
+        {
+            // The browser's script stops when a panel to refresh is not on the page yet: the panels
+            // of the popup just shown come inside their parent's content only.
+            string delta = new Site().PostPartial("UpdatePanel4", "lnkbtn_SetRenewal");
+            Assert.Contains("|updatePanel|ctl00_MainContent_UpdatePanel8|", delta);
+            Assert.Contains("ctl00_MainContent_UpRenewGo", delta);
+            Assert.DoesNotMatch(@"\|panelsToRefreshIDs\|\|[^|]*UpRenewGo", delta);
+        }
+
         [Theory]
         [MemberData(nameof(Popups))]
         public void CloseAndTheCrossHideThePopup(Popup popup)
