@@ -1404,6 +1404,27 @@ public partial class LibraryMod_Library_Card_Master : System.Web.UI.Page
     }
 
     /// <summary>
+    /// Method used for adding an empty row to a slab grid, keeping the typed rows.
+    /// </summary>
+    private static void addSlabRow(GridView grid, string[] columns)
+    {
+        DataTable rows = slabRows(grid, columns);
+        rows.Rows.Add(rows.NewRow());
+        bindSlabRows(grid, rows, columns);
+    }
+
+    /// <summary>
+    /// Method used for a slab grid row: a click on it makes it the row chosen for deletion.
+    /// </summary>
+    private static void chooseRowOnClick(GridViewRow row, HiddenField chosen)
+    {
+        if (row.RowType == DataControlRowType.DataRow)
+        {
+            row.Attributes["onclick"] = "document.getElementById('" + chosen.ClientID + "').value='" + row.RowIndex + "';";
+        }
+    }
+
+    /// <summary>
     /// Method used for the Day To / Renew To check of one slab row: refuses a To below its From.
     /// </summary>
     private void slabCheck(object sender, string from, string message)
@@ -1765,9 +1786,7 @@ public partial class LibraryMod_Library_Card_Master : System.Web.UI.Page
 
     protected void btnAddRow_OnClick(object sender, ImageClickEventArgs e)
     {
-        DataTable rows = slabRows(grdAddFine, fineColumns);
-        rows.Rows.Add(rows.NewRow());
-        bindSlabRows(grdAddFine, rows, fineColumns);
+        addSlabRow(grdAddFine, fineColumns);
     }
 
     protected void btnDeleteRow_OnClick(object sender, ImageClickEventArgs e)
@@ -1777,10 +1796,7 @@ public partial class LibraryMod_Library_Card_Master : System.Web.UI.Page
 
     protected void GvUsersRowDataBound(object sender, GridViewRowEventArgs e)
     {
-        if (e.Row.RowType == DataControlRowType.DataRow)
-        {
-            e.Row.Attributes["onclick"] = "document.getElementById('" + HdnSelectedRowIndex.ClientID + "').value='" + e.Row.RowIndex + "';";
-        }
+        chooseRowOnClick(e.Row, HdnSelectedRowIndex);
     }
 
     protected void textboxValidation(object sender, EventArgs e)
@@ -1817,9 +1833,7 @@ public partial class LibraryMod_Library_Card_Master : System.Web.UI.Page
 
     protected void btnRenewAddRow_OnClick(object sender, ImageClickEventArgs e)
     {
-        DataTable rows = slabRows(GrdAddRenew, renewColumns);
-        rows.Rows.Add(rows.NewRow());
-        bindSlabRows(GrdAddRenew, rows, renewColumns);
+        addSlabRow(GrdAddRenew, renewColumns);
     }
 
     protected void btnRenewDeleteRow_OnClick(object sender, ImageClickEventArgs e)
@@ -1829,10 +1843,7 @@ public partial class LibraryMod_Library_Card_Master : System.Web.UI.Page
 
     protected void GrdAddRenew_RowDataBound(object sender, GridViewRowEventArgs e)
     {
-        if (e.Row.RowType == DataControlRowType.DataRow)
-        {
-            e.Row.Attributes["onclick"] = "document.getElementById('" + HiddenFieldRenew.ClientID + "').value='" + e.Row.RowIndex + "';";
-        }
+        chooseRowOnClick(e.Row, HiddenFieldRenew);
     }
 
     protected void textboxValidationRenew(object sender, EventArgs e)
