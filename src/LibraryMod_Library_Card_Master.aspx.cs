@@ -134,6 +134,7 @@ public partial class LibraryMod_Library_Card_Master : System.Web.UI.Page
             // "Card No" is found.
             for (int s = 0; s < cardsdt.Table.Rows.Count; s++)
             {
+                int matchedBefore = matchedCards;
                 for (int i = 0; i < dbview.Table.Rows.Count; i++)
                 {
                     // The match compares the values as strings, so "7" and "07" are different
@@ -168,10 +169,13 @@ public partial class LibraryMod_Library_Card_Master : System.Web.UI.Page
                     }
                     else
                     {
-                        // Each stored row that does not match causes an insert of the current card
-                        // as "Available" / "Not Used", using its own assign date, category, row
+                        // A card that no stored row matches is inserted once, after the last stored
+                        // row, as "Available" / "Not Used", using its own assign date, category, row
                         // and column.
-                        LibClass.Insert_LibraryCardNo(cardsdt.Table.Rows[s]["Card Row Id"].ToString(), cardsdt.Table.Rows[s]["Card Assign date"].ToString(), "Available", "Not Used", cardsdt.Table.Rows[s]["Card_Catogery"].ToString(), cardsdt.Table.Rows[s]["Row No"].ToString(), cardsdt.Table.Rows[s]["Col No"].ToString());
+                        if (i == dbview.Table.Rows.Count - 1 && matchedCards == matchedBefore)
+                        {
+                            LibClass.Insert_LibraryCardNo(cardsdt.Table.Rows[s]["Card Row Id"].ToString(), cardsdt.Table.Rows[s]["Card Assign date"].ToString(), "Available", "Not Used", cardsdt.Table.Rows[s]["Card_Catogery"].ToString(), cardsdt.Table.Rows[s]["Row No"].ToString(), cardsdt.Table.Rows[s]["Col No"].ToString());
+                        }
 
                         continue;
                     }
@@ -207,29 +211,16 @@ public partial class LibraryMod_Library_Card_Master : System.Web.UI.Page
                     // FormatException, and a value above 32767 overflows.
                     if (Convert.ToInt16(cardid) == Convert.ToInt16((dbview.Table.Rows[i]["Card No"].ToString())))
                     {
-                        if (i == dbview.Table.Rows.Count - 1)
-                        {
-                            // A card id equal to the number on the last stored row is still
-                            // inserted, with the first card row's date, category, row and column.
-                            LibClass.Insert_LibraryCardNo(cardid.ToString(), cardsdt.Table.Rows[0]["Card Assign date"].ToString(), "Available", "Not Used", cardsdt.Table.Rows[0]["Card_Catogery"].ToString(), cardsdt.Table.Rows[0]["Row No"].ToString(), cardsdt.Table.Rows[0]["Col No"].ToString());
-                            matchedCards = matchedCards + 1;
-                            break;
-                        }
-                        else
-                        {
-                            // Because of the break below, each card id is compared only with the
-                            // first stored row.
-                            i++;
-                        }
+                        // A card id that is already stored is not inserted again.
+                        break;
                     }
-                    else
+                    else if (i == dbview.Table.Rows.Count - 1)
                     {
+                        // A card id that no stored row matches is inserted, with the first card
+                        // row's date, category, row and column.
                         LibClass.Insert_LibraryCardNo(cardid.ToString(), cardsdt.Table.Rows[0]["Card Assign date"].ToString(), "Available", "Not Used", cardsdt.Table.Rows[0]["Card_Catogery"].ToString(), cardsdt.Table.Rows[0]["Row No"].ToString(), cardsdt.Table.Rows[0]["Col No"].ToString());
                         matchedCards = matchedCards + 1;
                     }
-
-                    // The inner loop never gets past its first row.
-                    break;
                 }
 
                 // Card ids go up by one whether or not an insert happened.
@@ -264,9 +255,9 @@ public partial class LibraryMod_Library_Card_Master : System.Web.UI.Page
         }
         else
         {
-            // The "to" label is the row at index matchedCards - 1. For example, 5 matched cards
-            // take row index 4. This throws if matchedCards is larger than the number of rows.
-            this.lblTo.Text = cardsdt.Table.Rows[matchedCards - 1].ItemArray[0].ToString();
+            // The "to" label is the row at index matchedCards - 1, at most the last row. For
+            // example, 5 matched cards take row index 4.
+            this.lblTo.Text = cardsdt.Table.Rows[Math.Min(matchedCards, cardsdt.Table.Rows.Count) - 1].ItemArray[0].ToString();
         }
 
         // The fifth column of the first card row decides which details search runs. The same value

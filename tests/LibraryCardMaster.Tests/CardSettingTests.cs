@@ -72,10 +72,30 @@ namespace LibraryCardMaster.Tests
             Assert.Equal("1", site.Text("tranLibno"));
             Assert.Equal("5", site.Text("tolibno"));
 
-            // Generated again, the stored cards of the range match and the next card number is kept.
+            // Generated again, the stored cards of the range match, an issued card stays issued and the
+            // next card number is kept.
+            Site.Sql("UPDATE lib_card SET status = 'Issued' WHERE card_no = 2");
             site.Post("lnkbtn_SetRenewal").Post("btnSure_yes");
             Assert.Equal("5", Site.Sql("SELECT COUNT(*) FROM lib_card"));
+            Assert.Equal("Issued", Site.Sql("SELECT status FROM lib_card WHERE card_no = 2"));
             Assert.Equal("6", Site.Sql("SELECT next_card_no FROM lib_next_card"));
+        }
+
+        [Fact]
+        public void GenerateAfterTheSettingGrowsAddsOnlyTheNewCards()
+        {
+            Site site = SavedStudentSetting().Post("lnkbtn_SetRenewal").Post("btnSure_yes");
+            Site.Sql("UPDATE lib_card SET status = 'Issued' WHERE card_no = 3");
+            Site.Sql("UPDATE lib_card_setting SET no_of_cards = 8");
+            site.Post("lnkbtn_SetRenewal").Post("btnSure_yes");
+            Assert.Equal("Issued", Site.Sql("SELECT status FROM lib_card WHERE card_no = 3"));
+            Assert.Equal("8", Site.Sql("SELECT COUNT(*) FROM lib_card"));
+
+            // More new cards than the range holds: the range ends at its last card.
+            Site.Sql("UPDATE lib_card_setting SET no_of_cards = 12");
+            site.Post("lnkbtn_SetRenewal").Post("btnSure_yes");
+            Assert.Equal("12", Site.Sql("SELECT COUNT(*) FROM lib_card"));
+            Assert.Equal("3", site.Text("tolibno"));
         }
 
         [Fact]
