@@ -507,11 +507,11 @@ public partial class LibraryMod_Library_Card_Master : System.Web.UI.Page
                 }
 
                 DataSet existresult = LibClass.Search_LibraryCardDetails(libNA);
-                // One pass per table in the result. A positive "No of Cards" goes straight to
-                // fnc().
+                // One pass per table in the result. A positive "No of Cards" in its first row goes
+                // straight to fnc(); a table with no rows goes on to the save.
                 for (int i = 0; i < existresult.Tables.Count; i++)
                 {
-                    if (!string.IsNullOrEmpty(existresult.Tables[i].Rows[i]["No of Cards"].ToString()) && Convert.ToInt64(existresult.Tables[i].Rows[i]["No of Cards"]) > 0)
+                    if (existresult.Tables[i].Rows.Count > 0 && !string.IsNullOrEmpty(existresult.Tables[i].Rows[0]["No of Cards"].ToString()) && Convert.ToInt64(existresult.Tables[i].Rows[0]["No of Cards"]) > 0)
                     {
                         fnc();
                         continue;
@@ -1021,9 +1021,9 @@ public partial class LibraryMod_Library_Card_Master : System.Web.UI.Page
                     DataSet existresult = LibClass.Search_LibraryCardDetails(libNA);
                     for (int i = 0; i < existresult.Tables.Count; i++)
                     {
-                        // Same save flow as lnkbtn_SetRenewal_OnClick. A table with a positive "No
-                        // of Cards" calls fnc() at once.
-                        if (!string.IsNullOrEmpty(existresult.Tables[i].Rows[i]["No of Cards"].ToString()) && Convert.ToInt64(existresult.Tables[i].Rows[i]["No of Cards"]) > 0)
+                        // Same save flow as lnkbtn_SetRenewal_OnClick. A table whose first row has a
+                        // positive "No of Cards" calls fnc() at once.
+                        if (existresult.Tables[i].Rows.Count > 0 && !string.IsNullOrEmpty(existresult.Tables[i].Rows[0]["No of Cards"].ToString()) && Convert.ToInt64(existresult.Tables[i].Rows[0]["No of Cards"]) > 0)
                         {
                             fnc();
                             continue;
