@@ -367,13 +367,13 @@ public static class LibClass
     }
 
     /// <summary>
-    /// The column titles of the card list (15 of them) for a book type.
+    /// The column titles of the card list for a book type, one for each cell of a card.
     /// </summary>
     public static DataView Search_DetailsForCard(string bookType)
     {
         string[] titles = bookType == "Non Book Bank"
-            ? new[] { "Card No", "Status", "Card Type", "Membership Status", "Membership Type", "Current Stage", "Roll No/Staff Code", "Name", "Join Date", "Assign Date", "File", "Row", "Col", "Department", "Class" }
-            : new[] { "Card No", "Status", "Card Type", "Membership Status", "Membership Type", "Current Stage", "Roll No/Staff Code", "Name", "Assign Date", "Row", "Col", "Department", "Class", "Roll/Admit", "Batch Year" };
+            ? new[] { "Card No", "Status", "Card Type", "Membership Status", "Membership Type", "Current Stage", "Roll No/Staff Code", "Name", "Join Date", "Assign Date", "File", "Row", "Col", "Department", "Class", "Roll/Admit", "Batch Year", "No Of Cards", "No Of Days", "Fine Type", "Fine" }
+            : new[] { "Card No", "Status", "Card Type", "Membership Status", "Membership Type", "Current Stage", "Roll No/Staff Code", "Name", "Assign Date", "Row", "Col", "Department", "Class", "Roll/Admit", "Batch Year", "Book Category", "No Of Cards", "No Of Days", "Fine Type", "Fine" };
         DataTable dt = new DataTable();
         foreach (string title in titles)
         {

@@ -744,23 +744,22 @@ public partial class LibraryMod_Library_Card_Master : System.Web.UI.Page
                     personaldata = LibClass.Search_DetailsForCard(ddlBookType.SelectedItem.Value.ToString());
                     int rowcount = personaldata.Table.Rows.Count;
                     int columncount = personaldata.Table.Columns.Count;
-                    // The table has two more columns than personaldata. With the 17 widths below,
-                    // personaldata must have exactly 15 columns, because SetWidths needs one width
-                    // per column.
-                    int column1 = columncount + 2;
+                    // The table has one column for each column of personaldata, which titles each
+                    // cell of a card. SetWidths needs one width per column.
+                    int column1 = columncount;
                     PdfPTable TableUser = new PdfPTable(column1);
                     float[] widthsForTable = null;
                     try
                     {
                         if (ddlBookType.SelectedItem.Value.ToString() == "Non Book Bank")
                         {
-                            // 17 relative widths. PdfPTable scales them to the page width, so only
+                            // 21 relative widths. PdfPTable scales them to the page width, so only
                             // their ratios matter.
-                            widthsForTable = new float[] { 0.5f, 1.0f, 1.0f, 1.2f, 1.2f, 1.0f, 1.5f, 1.6f, 2.5f, 1.5f, 1.5f, 1.0f, 0.5f, 0.5f, 2.5f, 0.8f, 2.2f };
+                            widthsForTable = new float[] { 0.5f, 1.0f, 1.0f, 1.2f, 1.2f, 1.0f, 1.5f, 1.6f, 2.5f, 1.5f, 1.5f, 1.0f, 0.5f, 0.5f, 2.5f, 0.8f, 2.2f, 0.8f, 0.8f, 1.5f, 0.8f };
                         }
                         else
                         {
-                            widthsForTable = new float[] { 0.5f, 1.0f, 1.0f, 1.0f, 1.0f, 1.0f, 1.5f, 2.0f, 1.5f, 1.5f, 0.5f, 0.5f, 2.0f, 1.0f, 2.0f, 1.0f, 2.0f };
+                            widthsForTable = new float[] { 0.5f, 1.0f, 1.0f, 1.0f, 1.0f, 1.0f, 1.5f, 2.0f, 1.5f, 1.5f, 0.5f, 0.5f, 2.0f, 1.0f, 2.0f, 1.0f, 2.0f, 1.0f, 1.5f, 1.0f };
                         }
                     }
                     catch
@@ -773,11 +772,12 @@ public partial class LibraryMod_Library_Card_Master : System.Web.UI.Page
 
                     TableUser.WidthPercentage = 100;
                     TableUser.DefaultCell.BorderWidth = 0.81f;
-                    // The heading cell spans 4 columns and starts the first row.
+                    // The heading cell spans 4 columns and has the first row to itself.
                     TableUser.AddCell(cell);
+                    TableUser.CompleteRow();
                     PdfPCell cell1;
-                    // Header cells follow the heading cell. PdfPTable wraps cells into new rows
-                    // every column1 cells, so rows are set by cell count, not by data row.
+                    // Header cells follow the heading row. PdfPTable wraps cells into new rows
+                    // every column1 cells, so the titles fill the second row.
                     for (int i = 0; i < columncount; i++)
                     {
                         try
@@ -798,11 +798,10 @@ public partial class LibraryMod_Library_Card_Master : System.Web.UI.Page
                     try
                     {
                         // Each data row adds a fixed run of cells, 21 for Non Book Bank and 20
-                        // otherwise. Because cells wrap at column1, a data row can span table
-                        // rows.
+                        // otherwise, one under each title, so a data row fills one table row.
                         for (int r = 0; r < cardinfoview.Table.Rows.Count; r++)
                         {
-                            // 6.5 pt text keeps the 17 narrow columns readable on one page width.
+                            // 6.5 pt text keeps the narrow columns readable on one page width.
                             style = new iTextSharp.text.Font(iTextSharp.text.Font.TIMES_ROMAN, 6.5f, iTextSharp.text.Font.NORMAL, new BaseColor(51, 102, 102));
                             if (ddlBookType.SelectedItem.Value.ToString() == "Non Book Bank")
                             {

@@ -9,14 +9,18 @@ namespace LibraryCardMaster.Tests
         [Fact]
         public void GenerateCardSendsThePdfOfTheRangeAndStoresTheTypedNumberOfCards()
         {
-            Site site = CardSettingTests.SavedStudentSetting().Post("lnkbtn_SetRenewal").Post("btnSure_yes");
+            Site site = CardSettingTests.SavedStudentSetting();
+            Site.Sql("UPDATE lib_card_setting SET no_of_cards = 4");
+            site.Post("lnkbtn_SetRenewal").Post("btnSure_yes");
             site.Post("btn_GenerateCard", ("txt_NoofCards", "3"));
             Assert.Equal("application/pdf", site.Response.Content.Headers.ContentType.MediaType);
             Assert.Contains("filename=Arts and Science CollegeLibrary Cards.pdf", site.Response.Content.Headers.GetValues("Content-Disposition").Single());
             string text = site.PdfText();
-            Assert.Contains("No of Card Generated 1-5", text);
-            // One status cell a card (the narrow cells wrap the word).
-            Assert.Equal(5, Regex.Matches(text, "Availab").Count);
+            Assert.Contains("No of Card Generated 1-4", text);
+            // One status cell and one fine type cell, the last of its row, a card (the narrow cells wrap
+            // the words).
+            Assert.Equal(4, Regex.Matches(text.Replace(" ", ""), "Available").Count);
+            Assert.Equal(4, Regex.Matches(text.Replace(" ", ""), "FinePerDay").Count);
 
             Assert.Equal("3", Site.Sql("SELECT no_of_cards FROM lib_card_setting"));
         }
