@@ -610,10 +610,6 @@ public partial class LibraryMod_Library_Card_Master : System.Web.UI.Page
             string electiveStudentId = "0";
             string headerName = string.Empty;
 
-            // The stored card count is updated before the header and PDF are built, and also when
-            // the export later stops with a message.
-            NavigateTags(ref permittedCards, noofPageCount);
-
             string clg_code = LibClass.GetCollege(ddl_collegename);
             string NACatagory = string.Empty;
             string cata = string.Empty;
@@ -689,6 +685,9 @@ public partial class LibraryMod_Library_Card_Master : System.Web.UI.Page
                     }
                 }
 
+                // The stored card count is updated only once the checks above pass, before the
+                // cards are read for the PDF.
+                NavigateTags(ref permittedCards, noofPageCount);
                 cardinfoview = LibClass.Search_LibraryCardsinfo(lblFrom.Text.ToString(), lblTo.Text.ToString());
 
                 if (cardinfoview.Table.Rows.Count > 0)
@@ -961,10 +960,12 @@ public partial class LibraryMod_Library_Card_Master : System.Web.UI.Page
                 {
                     lblmsgalert.Text = "Previously generated" + ddlBookType.SelectedItem.Value.ToString() + " setting Available! ";
                 }
+                else
+                {
+                    lblmsgalert.Text = "Please enter " + ddlLibrary.SelectedItem.Value.ToString() + " setting!";
+                }
 
                 divValidation.Visible = true;
-                // This text replaces any message set just above.
-                lblmsgalert.Text = "Please enter " + ddlLibrary.SelectedItem.Value.ToString() + " setting!";
 
             }
 
